@@ -1,0 +1,17 @@
+namespace GarvoLix
+{
+    public class _DLeadEvents_MouseUpEvent
+    {
+        public short button;
+        public short shift;
+        public int x;
+        public int y;
+        public _DLeadEvents_MouseUpEvent(short button, short shift, int x, int y)
+        {
+            this.button = button;
+            this.shift = shift;
+            this.x = x;
+            this.y = y;
+        }
+    }
+}

@@ -11,12 +11,12 @@ namespace GarvoLix
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			add
 			{
-				aj = (_DLeadEvents_OLEDropFileEventHandler)System.Delegate.Combine(aj, value);
+				OnOLEDropFile = (_DLeadEvents_OLEDropFileEventHandler)System.Delegate.Combine(OnOLEDropFile, value);
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			remove
 			{
-				aj = (_DLeadEvents_OLEDropFileEventHandler)System.Delegate.Remove(aj, value);
+				OnOLEDropFile = (_DLeadEvents_OLEDropFileEventHandler)System.Delegate.Remove(OnOLEDropFile, value);
 			}
 		}
 		public event _DLeadEvents_AnnEnumerateEventHandler AnnEnumerateEvent
@@ -24,12 +24,12 @@ namespace GarvoLix
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			add
 			{
-				ak = (_DLeadEvents_AnnEnumerateEventHandler)System.Delegate.Combine(ak, value);
+				OnAnnEnumerateEvent = (_DLeadEvents_AnnEnumerateEventHandler)System.Delegate.Combine(OnAnnEnumerateEvent, value);
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			remove
 			{
-				ak = (_DLeadEvents_AnnEnumerateEventHandler)System.Delegate.Remove(ak, value);
+				OnAnnEnumerateEvent = (_DLeadEvents_AnnEnumerateEventHandler)System.Delegate.Remove(OnAnnEnumerateEvent, value);
 			}
 		}
 		public event _DLeadEvents_AnnToolCheckedEventHandler AnnToolChecked
@@ -37,12 +37,12 @@ namespace GarvoLix
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			add
 			{
-				al = (_DLeadEvents_AnnToolCheckedEventHandler)System.Delegate.Combine(al, value);
+				OnAnnToolChecked = (_DLeadEvents_AnnToolCheckedEventHandler)System.Delegate.Combine(OnAnnToolChecked, value);
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			remove
 			{
-				al = (_DLeadEvents_AnnToolCheckedEventHandler)System.Delegate.Remove(al, value);
+				OnAnnToolChecked = (_DLeadEvents_AnnToolCheckedEventHandler)System.Delegate.Remove(OnAnnToolChecked, value);
 			}
 		}
 		public event System.EventHandler AnnToolDestroy
@@ -50,12 +50,12 @@ namespace GarvoLix
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			add
 			{
-				am = (System.EventHandler)System.Delegate.Combine(am, value);
+				OnAnnToolDestroy = (System.EventHandler)System.Delegate.Combine(OnAnnToolDestroy, value);
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			remove
 			{
-				am = (System.EventHandler)System.Delegate.Remove(am, value);
+				OnAnnToolDestroy = (System.EventHandler)System.Delegate.Remove(OnAnnToolDestroy, value);
 			}
 		}
 		public event _DLeadEvents_AnnMouseDownEventHandler AnnMouseDown
@@ -63,12 +63,12 @@ namespace GarvoLix
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			add
 			{
-				an = (_DLeadEvents_AnnMouseDownEventHandler)System.Delegate.Combine(an, value);
+				OnAnnMouseDown = (_DLeadEvents_AnnMouseDownEventHandler)System.Delegate.Combine(OnAnnMouseDown, value);
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			remove
 			{
-				an = (_DLeadEvents_AnnMouseDownEventHandler)System.Delegate.Remove(an, value);
+				OnAnnMouseDown = (_DLeadEvents_AnnMouseDownEventHandler)System.Delegate.Remove(OnAnnMouseDown, value);
 			}
 		}
 		public event _DLeadEvents_AnnMouseMoveEventHandler AnnMouseMove
@@ -76,12 +76,12 @@ namespace GarvoLix
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			add
 			{
-				ao = (_DLeadEvents_AnnMouseMoveEventHandler)System.Delegate.Combine(ao, value);
+				OnAnnMouseMove = (_DLeadEvents_AnnMouseMoveEventHandler)System.Delegate.Combine(OnAnnMouseMove, value);
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			remove
 			{
-				ao = (_DLeadEvents_AnnMouseMoveEventHandler)System.Delegate.Remove(ao, value);
+				OnAnnMouseMove = (_DLeadEvents_AnnMouseMoveEventHandler)System.Delegate.Remove(OnAnnMouseMove, value);
 			}
 		}
 		public event _DLeadEvents_AnnMouseUpEventHandler AnnMouseUp
@@ -89,12 +89,12 @@ namespace GarvoLix
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			add
 			{
-				ap = (_DLeadEvents_AnnMouseUpEventHandler)System.Delegate.Combine(ap, value);
+				OnAnnMouseUp = (_DLeadEvents_AnnMouseUpEventHandler)System.Delegate.Combine(OnAnnMouseUp, value);
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			remove
 			{
-				ap = (_DLeadEvents_AnnMouseUpEventHandler)System.Delegate.Remove(ap, value);
+				OnAnnMouseUp = (_DLeadEvents_AnnMouseUpEventHandler)System.Delegate.Remove(OnAnnMouseUp, value);
 			}
 		}
 		public event _DLeadEvents_AnnMenuEventHandler AnnMenu
@@ -102,12 +102,12 @@ namespace GarvoLix
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			add
 			{
-				aq = (_DLeadEvents_AnnMenuEventHandler)System.Delegate.Combine(aq, value);
+				OnAnnMenu = (_DLeadEvents_AnnMenuEventHandler)System.Delegate.Combine(OnAnnMenu, value);
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			remove
 			{
-				aq = (_DLeadEvents_AnnMenuEventHandler)System.Delegate.Remove(aq, value);
+				OnAnnMenu = (_DLeadEvents_AnnMenuEventHandler)System.Delegate.Remove(OnAnnMenu, value);
 			}
 		}
 		public event _DLeadEvents_SmoothEventEventHandler SmoothEvent
@@ -115,12 +115,12 @@ namespace GarvoLix
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			add
 			{
-				ar = (_DLeadEvents_SmoothEventEventHandler)System.Delegate.Combine(ar, value);
+				OnSmoothEvent = (_DLeadEvents_SmoothEventEventHandler)System.Delegate.Combine(OnSmoothEvent, value);
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			remove
 			{
-				ar = (_DLeadEvents_SmoothEventEventHandler)System.Delegate.Remove(ar, value);
+				OnSmoothEvent = (_DLeadEvents_SmoothEventEventHandler)System.Delegate.Remove(OnSmoothEvent, value);
 			}
 		}
 		public event _DLeadEvents_LineRemoveEventEventHandler LineRemoveEvent
@@ -128,12 +128,12 @@ namespace GarvoLix
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			add
 			{
-				at = (_DLeadEvents_LineRemoveEventEventHandler)System.Delegate.Combine(at, value);
+				OnLineRemoveEvent = (_DLeadEvents_LineRemoveEventEventHandler)System.Delegate.Combine(OnLineRemoveEvent, value);
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			remove
 			{
-				at = (_DLeadEvents_LineRemoveEventEventHandler)System.Delegate.Remove(at, value);
+				OnLineRemoveEvent = (_DLeadEvents_LineRemoveEventEventHandler)System.Delegate.Remove(OnLineRemoveEvent, value);
 			}
 		}
 		public event _DLeadEvents_BorderRemoveEventEventHandler BorderRemoveEvent
@@ -141,12 +141,12 @@ namespace GarvoLix
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			add
 			{
-				au = (_DLeadEvents_BorderRemoveEventEventHandler)System.Delegate.Combine(au, value);
+				OnBorderRemoveEvent = (_DLeadEvents_BorderRemoveEventEventHandler)System.Delegate.Combine(OnBorderRemoveEvent, value);
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			remove
 			{
-				au = (_DLeadEvents_BorderRemoveEventEventHandler)System.Delegate.Remove(au, value);
+				OnBorderRemoveEvent = (_DLeadEvents_BorderRemoveEventEventHandler)System.Delegate.Remove(OnBorderRemoveEvent, value);
 			}
 		}
 		public event _DLeadEvents_InvertedTextEventEventHandler InvertedTextEvent
@@ -154,12 +154,12 @@ namespace GarvoLix
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			add
 			{
-				av = (_DLeadEvents_InvertedTextEventEventHandler)System.Delegate.Combine(av, value);
+				OnInvertedTextEvent = (_DLeadEvents_InvertedTextEventEventHandler)System.Delegate.Combine(OnInvertedTextEvent, value);
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			remove
 			{
-				av = (_DLeadEvents_InvertedTextEventEventHandler)System.Delegate.Remove(av, value);
+				OnInvertedTextEvent = (_DLeadEvents_InvertedTextEventEventHandler)System.Delegate.Remove(OnInvertedTextEvent, value);
 			}
 		}
 		public event _DLeadEvents_DotRemoveEventEventHandler DotRemoveEvent
@@ -167,12 +167,12 @@ namespace GarvoLix
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			add
 			{
-				aw = (_DLeadEvents_DotRemoveEventEventHandler)System.Delegate.Combine(aw, value);
+				OnDotRemoveEvent = (_DLeadEvents_DotRemoveEventEventHandler)System.Delegate.Combine(OnDotRemoveEvent, value);
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			remove
 			{
-				aw = (_DLeadEvents_DotRemoveEventEventHandler)System.Delegate.Remove(aw, value);
+				OnDotRemoveEvent = (_DLeadEvents_DotRemoveEventEventHandler)System.Delegate.Remove(OnDotRemoveEvent, value);
 			}
 		}
 		public event _DLeadEvents_HolePunchRemoveEventEventHandler HolePunchRemoveEvent
@@ -180,12 +180,12 @@ namespace GarvoLix
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			add
 			{
-				ax = (_DLeadEvents_HolePunchRemoveEventEventHandler)System.Delegate.Combine(ax, value);
+				OnHolePunchRemoveEvent = (_DLeadEvents_HolePunchRemoveEventEventHandler)System.Delegate.Combine(OnHolePunchRemoveEvent, value);
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			remove
 			{
-				ax = (_DLeadEvents_HolePunchRemoveEventEventHandler)System.Delegate.Remove(ax, value);
+				OnHolePunchRemoveEvent = (_DLeadEvents_HolePunchRemoveEventEventHandler)System.Delegate.Remove(OnHolePunchRemoveEvent, value);
 			}
 		}
 		public event _DLeadEvents_AnnUserMenuEventHandler AnnUserMenu
@@ -193,12 +193,12 @@ namespace GarvoLix
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			add
 			{
-				ay = (_DLeadEvents_AnnUserMenuEventHandler)System.Delegate.Combine(ay, value);
+				OnAnnUserMenu = (_DLeadEvents_AnnUserMenuEventHandler)System.Delegate.Combine(OnAnnUserMenu, value);
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			remove
 			{
-				ay = (_DLeadEvents_AnnUserMenuEventHandler)System.Delegate.Remove(ay, value);
+				OnAnnUserMenu = (_DLeadEvents_AnnUserMenuEventHandler)System.Delegate.Remove(OnAnnUserMenu, value);
 			}
 		}
 		public event _DLeadEvents_MagGlassEventHandler MagGlass
@@ -206,12 +206,12 @@ namespace GarvoLix
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			add
 			{
-				az = (_DLeadEvents_MagGlassEventHandler)System.Delegate.Combine(az, value);
+				OnMagGlass = (_DLeadEvents_MagGlassEventHandler)System.Delegate.Combine(OnMagGlass, value);
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			remove
 			{
-				az = (_DLeadEvents_MagGlassEventHandler)System.Delegate.Remove(az, value);
+				OnMagGlass = (_DLeadEvents_MagGlassEventHandler)System.Delegate.Remove(OnMagGlass, value);
 			}
 		}
 		public event _DLeadEvents_CustomCompressedDataEventHandler CustomCompressedData
@@ -219,12 +219,12 @@ namespace GarvoLix
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			add
 			{
-				ba = (_DLeadEvents_CustomCompressedDataEventHandler)System.Delegate.Combine(ba, value);
+				OnCustomCompressedData = (_DLeadEvents_CustomCompressedDataEventHandler)System.Delegate.Combine(OnCustomCompressedData, value);
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			remove
 			{
-				ba = (_DLeadEvents_CustomCompressedDataEventHandler)System.Delegate.Remove(ba, value);
+				OnCustomCompressedData = (_DLeadEvents_CustomCompressedDataEventHandler)System.Delegate.Remove(OnCustomCompressedData, value);
 			}
 		}
 		public event _DLeadEvents_CustomUnCompressedDataEventHandler CustomUnCompressedData
@@ -232,12 +232,12 @@ namespace GarvoLix
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			add
 			{
-				bb = (_DLeadEvents_CustomUnCompressedDataEventHandler)System.Delegate.Combine(bb, value);
+				OnCustomUnCompressedData = (_DLeadEvents_CustomUnCompressedDataEventHandler)System.Delegate.Combine(OnCustomUnCompressedData, value);
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			remove
 			{
-				bb = (_DLeadEvents_CustomUnCompressedDataEventHandler)System.Delegate.Remove(bb, value);
+				OnCustomUnCompressedData = (_DLeadEvents_CustomUnCompressedDataEventHandler)System.Delegate.Remove(OnCustomUnCompressedData, value);
 			}
 		}
 		public event _DLeadEvents_TransformMarkerEventHandler TransformMarker
@@ -245,12 +245,12 @@ namespace GarvoLix
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			add
 			{
-				bc = (_DLeadEvents_TransformMarkerEventHandler)System.Delegate.Combine(bc, value);
+				OnTransformMarker = (_DLeadEvents_TransformMarkerEventHandler)System.Delegate.Combine(OnTransformMarker, value);
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			remove
 			{
-				bc = (_DLeadEvents_TransformMarkerEventHandler)System.Delegate.Remove(bc, value);
+				OnTransformMarker = (_DLeadEvents_TransformMarkerEventHandler)System.Delegate.Remove(OnTransformMarker, value);
 			}
 		}
 		public event _DLeadEvents_SaveBufferEventHandler SaveBufferEvent
@@ -258,12 +258,12 @@ namespace GarvoLix
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			add
 			{
-				bd = (_DLeadEvents_SaveBufferEventHandler)System.Delegate.Combine(bd, value);
+				OnSaveBufferEvent = (_DLeadEvents_SaveBufferEventHandler)System.Delegate.Combine(OnSaveBufferEvent, value);
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			remove
 			{
-				bd = (_DLeadEvents_SaveBufferEventHandler)System.Delegate.Remove(bd, value);
+				OnSaveBufferEvent = (_DLeadEvents_SaveBufferEventHandler)System.Delegate.Remove(OnSaveBufferEvent, value);
 			}
 		}
 		public event System.EventHandler MagGlassCursor
@@ -271,12 +271,12 @@ namespace GarvoLix
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			add
 			{
-				be = (System.EventHandler)System.Delegate.Combine(be, value);
+				OnMagGlassCursor = (System.EventHandler)System.Delegate.Combine(OnMagGlassCursor, value);
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			remove
 			{
-				be = (System.EventHandler)System.Delegate.Remove(be, value);
+				OnMagGlassCursor = (System.EventHandler)System.Delegate.Remove(OnMagGlassCursor, value);
 			}
 		}
 		public event System.EventHandler FilePageLoaded
@@ -284,12 +284,12 @@ namespace GarvoLix
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			add
 			{
-				bf = (System.EventHandler)System.Delegate.Combine(bf, value);
+				OnFilePageLoaded = (System.EventHandler)System.Delegate.Combine(OnFilePageLoaded, value);
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			remove
 			{
-				bf = (System.EventHandler)System.Delegate.Remove(bf, value);
+				OnFilePageLoaded = (System.EventHandler)System.Delegate.Remove(OnFilePageLoaded, value);
 			}
 		}
 		public event System.EventHandler BitmapDataPathClosed
@@ -297,12 +297,12 @@ namespace GarvoLix
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			add
 			{
-				bg = (System.EventHandler)System.Delegate.Combine(bg, value);
+				OnBitmapDataPathClosed = (System.EventHandler)System.Delegate.Combine(OnBitmapDataPathClosed, value);
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			remove
 			{
-				bg = (System.EventHandler)System.Delegate.Remove(bg, value);
+				OnBitmapDataPathClosed = (System.EventHandler)System.Delegate.Remove(OnBitmapDataPathClosed, value);
 			}
 		}
 		public event _DLeadEvents_AnimationFrameEventHandler AnimationFrame
@@ -310,12 +310,12 @@ namespace GarvoLix
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			add
 			{
-				bh = (_DLeadEvents_AnimationFrameEventHandler)System.Delegate.Combine(bh, value);
+				OnAnimationFrame = (_DLeadEvents_AnimationFrameEventHandler)System.Delegate.Combine(OnAnimationFrame, value);
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			remove
 			{
-				bh = (_DLeadEvents_AnimationFrameEventHandler)System.Delegate.Remove(bh, value);
+				OnAnimationFrame = (_DLeadEvents_AnimationFrameEventHandler)System.Delegate.Remove(OnAnimationFrame, value);
 			}
 		}
 		public event _DLeadEvents_MouseWheelEventHandler MouseWheelEvent
@@ -323,12 +323,12 @@ namespace GarvoLix
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			add
 			{
-				bi = (_DLeadEvents_MouseWheelEventHandler)System.Delegate.Combine(bi, value);
+				OnMouseWheelEvent = (_DLeadEvents_MouseWheelEventHandler)System.Delegate.Combine(OnMouseWheelEvent, value);
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			remove
 			{
-				bi = (_DLeadEvents_MouseWheelEventHandler)System.Delegate.Remove(bi, value);
+				OnMouseWheelEvent = (_DLeadEvents_MouseWheelEventHandler)System.Delegate.Remove(OnMouseWheelEvent, value);
 			}
 		}
 		public event _DLeadEvents_OLEStartDragEventHandler OLEStartDrag
@@ -336,12 +336,12 @@ namespace GarvoLix
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			add
 			{
-				bj = (_DLeadEvents_OLEStartDragEventHandler)System.Delegate.Combine(bj, value);
+				OnOLEStartDrag = (_DLeadEvents_OLEStartDragEventHandler)System.Delegate.Combine(OnOLEStartDrag, value);
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			remove
 			{
-				bj = (_DLeadEvents_OLEStartDragEventHandler)System.Delegate.Remove(bj, value);
+				OnOLEStartDrag = (_DLeadEvents_OLEStartDragEventHandler)System.Delegate.Remove(OnOLEStartDrag, value);
 			}
 		}
 		public event _DLeadEvents_OLECompleteDragEventHandler OLECompleteDrag
@@ -349,12 +349,12 @@ namespace GarvoLix
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			add
 			{
-				bk = (_DLeadEvents_OLECompleteDragEventHandler)System.Delegate.Combine(bk, value);
+				OnOLECompleteDrag = (_DLeadEvents_OLECompleteDragEventHandler)System.Delegate.Combine(OnOLECompleteDrag, value);
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			remove
 			{
-				bk = (_DLeadEvents_OLECompleteDragEventHandler)System.Delegate.Remove(bk, value);
+				OnOLECompleteDrag = (_DLeadEvents_OLECompleteDragEventHandler)System.Delegate.Remove(OnOLECompleteDrag, value);
 			}
 		}
 		public event _DLeadEvents_OLEDragOverEventHandler OLEDragOver
@@ -362,12 +362,12 @@ namespace GarvoLix
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			add
 			{
-				bl = (_DLeadEvents_OLEDragOverEventHandler)System.Delegate.Combine(bl, value);
+				OnOLEDragOver = (_DLeadEvents_OLEDragOverEventHandler)System.Delegate.Combine(OnOLEDragOver, value);
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			remove
 			{
-				bl = (_DLeadEvents_OLEDragOverEventHandler)System.Delegate.Remove(bl, value);
+				OnOLEDragOver = (_DLeadEvents_OLEDragOverEventHandler)System.Delegate.Remove(OnOLEDragOver, value);
 			}
 		}
 		public event _DLeadEvents_OLEGiveFeedbackEventHandler OLEGiveFeedback
@@ -375,12 +375,12 @@ namespace GarvoLix
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			add
 			{
-				bm = (_DLeadEvents_OLEGiveFeedbackEventHandler)System.Delegate.Combine(bm, value);
+				OnOLEGiveFeedback = (_DLeadEvents_OLEGiveFeedbackEventHandler)System.Delegate.Combine(OnOLEGiveFeedback, value);
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			remove
 			{
-				bm = (_DLeadEvents_OLEGiveFeedbackEventHandler)System.Delegate.Remove(bm, value);
+				OnOLEGiveFeedback = (_DLeadEvents_OLEGiveFeedbackEventHandler)System.Delegate.Remove(OnOLEGiveFeedback, value);
 			}
 		}
 		public virtual void set_STableL(int lIndex, short param0)

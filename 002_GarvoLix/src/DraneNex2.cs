@@ -15,7 +15,6 @@ namespace GarvoLix
     /// <summary>
     ///This class contains the ActiveX control wrapper's implementation.
     /// </summary>
-    [DefaultEvent("PaintEvent"), DesignTimeVisible(true), ClsidAttribute("{00140000-b1ba-11ce-abc6-f5b2e79d9e3f}")]
     public partial class DraneNex : AxHost
     {
         public virtual short Trim(float fLeft, float fTop, float fWidth, float fHeight)

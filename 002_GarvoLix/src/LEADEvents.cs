@@ -57,4 +57,60 @@ namespace GarvoLix
 	/// e.nID holds the integer forwarded from the native call unchanged.
 	/// </summary>
 	public delegate void _DLeadEvents_AnnUserMenuEventHandler(object sender, _DLeadEvents_AnnUserMenuEvent e);
+
+	public delegate void _DLeadEvents_BorderRemoveEventEventHandler(object sender, _DLeadEvents_BorderRemoveEventEvent e);
+
+	public delegate void _DLeadEvents_CustomCompressedDataEventHandler(object sender, _DLeadEvents_CustomCompressedDataEvent e);
+
+	public delegate void _DLeadEvents_CustomUnCompressedDataEventHandler(object sender, _DLeadEvents_CustomUnCompressedDataEvent e);
+
+	public delegate void _DLeadEvents_DotRemoveEventEventHandler(object sender, _DLeadEvents_DotRemoveEventEvent e);
+
+	public delegate void _DLeadEvents_HolePunchRemoveEventEventHandler(object sender, _DLeadEvents_HolePunchRemoveEventEvent e);
+
+	public delegate void _DLeadEvents_InvertedTextEventEventHandler(object sender, _DLeadEvents_InvertedTextEventEvent e);
+
+	public delegate void _DLeadEvents_KeyDownEventHandler(object sender, _DLeadEvents_KeyDownEvent e);
+
+	public delegate void _DLeadEvents_KeyPressEventHandler(object sender, _DLeadEvents_KeyPressEvent e);
+
+	public delegate void _DLeadEvents_KeyUpEventHandler(object sender, _DLeadEvents_KeyUpEvent e);
+
+	public delegate void _DLeadEvents_LineRemoveEventEventHandler(object sender, _DLeadEvents_LineRemoveEventEvent e);
+
+	public delegate void _DLeadEvents_MagGlassEventHandler(object sender, _DLeadEvents_MagGlassEvent e);
+
+	public delegate void _DLeadEvents_MouseDownEventHandler(object sender, _DLeadEvents_MouseDownEvent e);
+
+	public delegate void _DLeadEvents_MouseMoveEventHandler(object sender, _DLeadEvents_MouseMoveEvent e);
+
+	public delegate void _DLeadEvents_MouseUpEventHandler(object sender, _DLeadEvents_MouseUpEvent e);
+
+	public delegate void _DLeadEvents_MouseWheelEventHandler(object sender, _DLeadEvents_MouseWheelEvent e);
+
+	public delegate void _DLeadEvents_OLECompleteDragEventHandler(object sender, _DLeadEvents_OLECompleteDragEvent e);
+
+	public delegate void _DLeadEvents_OLEDragOverEventHandler(object sender, _DLeadEvents_OLEDragOverEvent e);
+
+	public delegate void _DLeadEvents_OLEDropFileEventHandler(object sender, _DLeadEvents_OLEDropFileEvent e);
+
+	public delegate void _DLeadEvents_OLEGiveFeedbackEventHandler(object sender, _DLeadEvents_OLEGiveFeedbackEvent e);
+
+	public delegate void _DLeadEvents_OLEStartDragEventHandler(object sender, _DLeadEvents_OLEStartDragEvent e);
+
+	public delegate void _DLeadEvents_PaintNotificationEventHandler(object sender, _DLeadEvents_PaintNotificationEvent e);
+
+	public delegate void _DLeadEvents_PanWinEventHandler(object sender, _DLeadEvents_PanWinEvent e);
+
+	public delegate void _DLeadEvents_ProgressStatusEventHandler(object sender, _DLeadEvents_ProgressStatusEvent e);
+
+	public delegate void _DLeadEvents_ReadyStateChangeEventHandler(object sender, _DLeadEvents_ReadyStateChangeEvent e);
+
+	public delegate void _DLeadEvents_SaveBufferEventHandler(object sender, _DLeadEvents_SaveBufferEvent e);
+
+	public delegate void _DLeadEvents_SmoothEventEventHandler(object sender, _DLeadEvents_SmoothEventEvent e);
+
+	public delegate void _DLeadEvents_TransformMarkerEventHandler(object sender, _DLeadEvents_TransformMarkerEvent e);
+
+	public delegate void _DLeadEvents_ZoomInDoneEventHandler(object sender, _DLeadEvents_ZoomInDoneEvent e);
 }

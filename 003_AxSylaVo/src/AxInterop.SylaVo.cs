@@ -16,9 +16,9 @@ namespace AxSylaVo
         /// <summary>
         /// Set once in the constructor; every callback is forwarded here.
         /// </summary>
-        private DraneNexToolBar parent;
+        private AxLanraRex parent;
         
-        public DraneNexToolBarEventMulticaster(DraneNexToolBar parent)
+        public DraneNexToolBarEventMulticaster(AxLanraRex parent)
         {
             this.parent = parent;
         }

@@ -89,9 +89,31 @@ namespace SylaVo
             m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)pContainer;
         }
 
+        ~_LanraRexEvents_EventProvider()
+        {
+            Cleanup();
+        }
+
+        // Unadvises every helper still listed and releases the connection point.
+        private void Cleanup()
+        {
+            try {
+                if (m_ConnectionPoint != null) {
+                    foreach (_LanraRexEvents_SinkHelper helper in m_aEventSinkHelpers) {
+                        m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+            catch (System.Exception) {
+            }
+        }
+
         public void Dispose()
         {
-            this.Finalize();
+            Cleanup();
             System.GC.SuppressFinalize(this);
         }
     }

@@ -74,6 +74,32 @@ namespace SylaVo
         [System.Runtime.InteropServices.DispId(16)]
         short RemoveButton(
             [System.Runtime.InteropServices.In()] int nButtonID);
+        
+        [System.Runtime.InteropServices.DispId(1)]
+        bool EnableMethodErrors { get; set; }
+        
+        [System.Runtime.InteropServices.DispId(4)]
+        bool Visible { get; set; }
+        
+        [System.Runtime.InteropServices.DispId(6)]
+        int XPosition { get; set; }
+        
+        [System.Runtime.InteropServices.DispId(7)]
+        int YPosition { get; set; }
+        
+        [System.Runtime.InteropServices.DispId(8)]
+        int RowCount { get; set; }
+        
+        [System.Runtime.InteropServices.DispId(9)]
+        int ButtonBitmapWidth { get; set; }
+        
+        [System.Runtime.InteropServices.DispId(10)]
+        int ButtonBitmapHeight { get; set; }
+        
+        [System.Runtime.InteropServices.DispId(14)]
+        int hToolbar { get; }
+        
+        SylaVo.LTToolBarButton get_Button(int nButtonID);
     }
     
     /// <summary>
@@ -431,6 +457,114 @@ namespace SylaVo
         [System.Runtime.InteropServices.DispId(16)]
         public virtual extern short RemoveButton(
             [System.Runtime.InteropServices.In()] int nButtonID);
+        
+        [System.Runtime.InteropServices.DispId(1)]
+        public virtual extern bool EnableMethodErrors
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispId(4)]
+        public virtual extern bool Visible
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispId(6)]
+        public virtual extern int XPosition
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispId(7)]
+        public virtual extern int YPosition
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispId(8)]
+        public virtual extern int RowCount
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispId(9)]
+        public virtual extern int ButtonBitmapWidth
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispId(10)]
+        public virtual extern int ButtonBitmapHeight
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispId(14)]
+        public virtual extern int hToolbar
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+        }
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern SylaVo.LTToolBarButton get_Button(int nButtonID);
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void add_ToolBarButton(SylaVo._LanraRexEvents_ToolBarButtonEventHandler h);
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void remove_ToolBarButton(SylaVo._LanraRexEvents_ToolBarButtonEventHandler h);
+    }
+    
+    /// <summary>
+    /// coclass interface for ToolBar object
+    /// </summary>
+    [System.Runtime.InteropServices.ComImport()]
+    [System.Runtime.InteropServices.Guid("00140621-B1BA-11CE-ABC6-F5B2E79D9E3F")]
+    [System.Runtime.InteropServices.CoClass(typeof(SylaVo.LanraRexClass))]
+    public interface LanraRex : ILanraRex, _LanraRexEvents_Event
+    {
+    }
+    
+    /// <summary>
+    /// event interface for ToolBar object events
+    /// </summary>
+    [System.Runtime.InteropServices.ComEventInterface(typeof(SylaVo._LanraRexEvents), typeof(SylaVo._LanraRexEvents_EventProvider))]
+    [System.Runtime.InteropServices.ComVisible(false)]
+    public interface _LanraRexEvents_Event
+    {
+        void add_ToolBarButton(SylaVo._LanraRexEvents_ToolBarButtonEventHandler h);
+        
+        void remove_ToolBarButton(SylaVo._LanraRexEvents_ToolBarButtonEventHandler h);
+    }
+    
+    /// <summary>
+    /// ToolBar button object
+    /// </summary>
+    public interface LTToolBarButton
+    {
     }
     
     /// <summary>

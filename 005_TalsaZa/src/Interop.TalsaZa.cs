@@ -4,7 +4,7 @@ namespace TalsaZa
     [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4112)))]
     [System.Runtime.InteropServices.GuidAttribute("00140001-B1BA-11CE-ABC6-F5B2E79D9E3F")]
     [System.Runtime.InteropServices.InterfaceTypeAttribute(((short)(2)))]
-    public interface _DLead
+    public partial interface _DLead
     {
         
         // Methods:

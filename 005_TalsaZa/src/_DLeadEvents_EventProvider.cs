@@ -3498,7 +3498,7 @@ namespace TalsaZa
 		public void Dispose()
 		{
 			// Calls the type's Finalize logic directly, without waiting for the garbage collector.
-			this.Finalize();
+			Cleanup();
 			// SuppressFinalize keeps the garbage collector from running the finalizer for this
 			// object later, so the cleanup Finalize just did is not repeated.
 			System.GC.SuppressFinalize(this);

@@ -53,6 +53,35 @@ namespace LTRASTERDLGFILELib_D
         [DispId(0xa7)]
         [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void set_SaveJ2KYRsiz([In] short nIndex, [In] int pVal);
+        string Filter { get; set; }
+        string DialogTitle { get; set; }
+        int UIFlags { get; set; }
+        string FileName { get; set; }
+        LTRASTERDLGKRNLib_D.DialogStatusConstants DialogStatus { get; }
+    }
+
+    [ComImport]
+    [Guid("00140BB7-B1BA-11CE-ABC6-F5B2E79D9E3F")]
+    [CoClass(typeof(LEADRasterDlgFile_DClass))]
+    public interface LEADRasterDlgFile_D : ILEADRasterDlgFile_D, _ILEADRasterDlgFileEvents_D_Event
+    {
+    }
+
+    [ComImport]
+    [Guid("00140BB9-B1BA-11CE-ABC6-F5B2E79D9E3F")]
+    [CoClass(typeof(LEADRasterSaveType_DClass))]
+    public interface LEADRasterSaveType_D : ILEADRasterSaveType_D
+    {
+    }
+
+    [ComEventInterface(typeof(_ILEADRasterDlgFileEvents_D), typeof(_ILEADRasterDlgFileEvents_D_EventProvider))]
+    [ComVisible(false)]
+    public interface _ILEADRasterDlgFileEvents_D_Event
+    {
+        void add_FileLoad(_ILEADRasterDlgFileEvents_D_FileLoadEventHandler value);
+        void remove_FileLoad(_ILEADRasterDlgFileEvents_D_FileLoadEventHandler value);
+        void add_DlgHelp(_ILEADRasterDlgFileEvents_D_DlgHelpEventHandler value);
+        void remove_DlgHelp(_ILEADRasterDlgFileEvents_D_DlgHelpEventHandler value);
     }
 
     [ComImport]
@@ -129,6 +158,15 @@ namespace LTRASTERDLGFILELib_D
         [DispId(0xa7)]
         [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         public extern virtual void set_SaveJ2KYRsiz([In] short nIndex, [In] int pVal);
+        public extern virtual string Filter { get; set; }
+        public extern virtual string DialogTitle { get; set; }
+        public extern virtual int UIFlags { get; set; }
+        public extern virtual string FileName { get; set; }
+        public extern virtual LTRASTERDLGKRNLib_D.DialogStatusConstants DialogStatus { get; }
+        public extern virtual void add_FileLoad(_ILEADRasterDlgFileEvents_D_FileLoadEventHandler value);
+        public extern virtual void remove_FileLoad(_ILEADRasterDlgFileEvents_D_FileLoadEventHandler value);
+        public extern virtual void add_DlgHelp(_ILEADRasterDlgFileEvents_D_DlgHelpEventHandler value);
+        public extern virtual void remove_DlgHelp(_ILEADRasterDlgFileEvents_D_DlgHelpEventHandler value);
     }
 
     [ComImport]

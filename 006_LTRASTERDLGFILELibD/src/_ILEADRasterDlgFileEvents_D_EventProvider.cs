@@ -175,6 +175,26 @@ namespace LTRASTERDLGFILELib_D {
         /// <summary>
         /// Runs Cleanup and then suppresses finalization of this instance.
         /// </summary>
+        ~_ILEADRasterDlgFileEvents_D_EventProvider() {
+            this.Cleanup();
+        }
+        
+        // Unadvises every helper still listed and releases the connection point.
+        private void Cleanup() {
+            try {
+                if ((this.m_ConnectionPoint != null)) {
+                    foreach (LTRASTERDLGFILELib_D._ILEADRasterDlgFileEvents_D_SinkHelper eventSinkHelper in this.m_aEventSinkHelpers) {
+                        this.m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                    this.m_ConnectionPoint = null;
+                    this.m_aEventSinkHelpers = null;
+                }
+            }
+            catch (System.Exception) {
+            }
+        }
+        
         public void Dispose() {
             this.Cleanup();
             System.GC.SuppressFinalize(this);

@@ -34,6 +34,18 @@ namespace RenvoLin
         #region Class Member Declarations
 
         /// <summary>
+        /// Positions of the pages in OptionsTabControl.
+        /// </summary>
+        public enum eOptionPageIndex
+        {
+            General = 0,
+            SetBackground = 1,
+            MagnifyingGlass = 2,
+            SetLanguage = 3,
+            ConfigureInternet = 4
+        }
+
+        /// <summary>
         /// Owner that receives the new background image in ApplyOptionsSettings; set by the
         /// constructor and used without a null check.
         /// </summary>
@@ -238,6 +250,7 @@ namespace RenvoLin
 			    Trace.Flush();
 			    MessageBox.Show("AppOptionsDlg.cs: [UpdateMagGlassSettings]  Saving Application settings!");
 				appSettings.Save();
+				RenvoLin.Properties.Settings.Default.Reload();
 			}
 		}
 
@@ -439,13 +452,17 @@ namespace RenvoLin
 				// Item 1 stands for centered and item 0 for not centered.
 				MagGlassCenteredViewComboBox.SelectedIndex = m_bMagGlassCenter ? 1 : 0;
 
+				//  Crosshair
+				m_nMagGlassCrosshair = RenvoLin.Properties.Settings.Default.MagGlassCrosshairType;
+				MagGlassCrosshairTypeComboBox.SelectedIndex = m_nMagGlassCrosshair;
+
 				//  Glass Size
 				m_fMagGlassHeight = RenvoLin.Properties.Settings.Default.MagGlassHeight;
 				m_fMagGlassWidth = RenvoLin.Properties.Settings.Default.MagGlassWidth;
 
-				// Builds the "H x W" text that item strings must match exactly, e.g. height 200
-				// and width 300 give "200 x 300".
-				string sGlassSize = m_fMagGlassHeight.ToString() + " x " + m_fMagGlassWidth.ToString();
+				// Builds the "W x H" text that item strings must match exactly, e.g. width 300
+				// and height 200 give "300 x 200".
+				string sGlassSize = m_fMagGlassWidth.ToString() + " x " + m_fMagGlassHeight.ToString();
 				MagGlassGlassSizeComboBox.SelectedIndex = 0;
 
 				for (int nIndex = 0; nIndex < MagGlassGlassSizeComboBox.Items.Count; nIndex++)
@@ -527,6 +544,7 @@ namespace RenvoLin
             if (!appSettings.IsSynchronized)
             {
                 appSettings.Save();
+                RenvoLin.Properties.Settings.Default.Reload();
             }
         }
 
@@ -687,6 +705,7 @@ namespace RenvoLin
             // marks the page changed.
             if (bInitialized)
             {
+                m_bMagGlassEllipse = MagGlassShapeRoundRadioButton.Checked;
                 IDApply.Enabled = true;
                 m_bMagGlassOptChanged = true;
             }
@@ -697,6 +716,7 @@ namespace RenvoLin
         {
             if (bInitialized)
             {
+                m_bMagGlassEllipse = !MagGlassShapeSquareRadioButton.Checked;
                 IDApply.Enabled = true;
                 m_bMagGlassOptChanged = true;
             }
@@ -712,6 +732,8 @@ namespace RenvoLin
         {
             if (bInitialized)
             {
+                string sBorderSize = MagGlassBorderSizeComboBox.Items[MagGlassBorderSizeComboBox.SelectedIndex].ToString();
+                m_fMagGlassBorderSize = (float)Convert.ToDouble(sBorderSize.TrimEnd(new char[] { '%' }));
                 IDApply.Enabled = true;
                 m_bMagGlassOptChanged = true;
             }
@@ -722,6 +744,7 @@ namespace RenvoLin
         {
             if (bInitialized)
             {
+                m_bMagGlass3DBorder = Show3DBorderCheckBox.Checked;
                 IDApply.Enabled = true;
                 m_bMagGlassOptChanged = true;
             }
@@ -737,6 +760,7 @@ namespace RenvoLin
 		{
             if (bInitialized)
              {
+                m_nMagGlassCrosshair = (short)MagGlassCrosshairTypeComboBox.SelectedIndex;
                 IDApply.Enabled = true;
 			    m_bMagGlassOptChanged = true;
 			}
@@ -747,6 +771,7 @@ namespace RenvoLin
         {
             if (bInitialized)
             {
+                m_bMagGlassCenter = MagGlassCenteredViewComboBox.SelectedIndex == 1;
                 IDApply.Enabled = true;
                 m_bMagGlassOptChanged = true;
             }

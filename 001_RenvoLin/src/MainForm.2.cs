@@ -134,6 +134,8 @@ namespace RenvoLin
 			switch (meAVMode) {
 				case AVMode.AVImageEditor:
 								m_cImageEditorWin.Close();
+								m_sIEFileName = null;
+								StartImageEditor();
 								break;
 				case AVMode.AVMoviePlayer:
 								m_cMoviePlayerWin.MoviePlayerControlAction(MoviePlayerWin.eVideoControlAction.VideoClose);
@@ -309,7 +311,7 @@ namespace RenvoLin
 			 	} 
 			}
 
-			LTRASTERDLGFILELib_D.LEADRasterDlgFile_D 	DlgFile     = new LTRASTERDLGFILELib_D.LEADRasterDlgFile_DClass();
+			LTRASTERDLGFILELib_D.LEADRasterDlgFile_D 	DlgFile     = new Stubs.RasterDlgFileStandIn();
 
 		    // Set Dialog Properties and open file
 		    DlgFile.Filter            = "JPEG Image Format (*.jpg; *.jpeg)|*.jpg;*.jpeg|Tagged Image File Format (TIFF) (*.tif; *.tiff)|*.tif;*.tiff|Windows Bitmap (*.bmp)|*.bmp|All Files (*.*)|*.*";
@@ -586,13 +588,13 @@ namespace RenvoLin
 						sbPath                          = new StringBuilder(256);
 						ShellLib.ShellApi.SHGetFolderPath(IntPtr.Zero, CSIDL_MYVIDEO, IntPtr.Zero, 0, sbPath);
 						saveFileDialog1.InitialDirectory= sbPath.ToString() + "\\";
-						saveFileDialog1.DefaultExt      = ".avi";
+						saveFileDialog1.DefaultExt      = "avi";
 						sImageFilenameBase              = "LiveVideo";
 						
 					} else if (meAVMode == AVMode.AVImageEditor) {
 						saveFileDialog1.Title           = cResMgr.GetString("rSaveImageFileDlgTitle");
 						saveFileDialog1.InitialDirectory= "C:\\tmp\\";
-						saveFileDialog1.DefaultExt      = ".jpg";
+						saveFileDialog1.DefaultExt      = "jpg";
 						sImageFilenameBase              = "ImageEditor";
 						
 					} else {
@@ -702,6 +704,7 @@ namespace RenvoLin
 
 		private void moviePlayerPlayToolStripMenuItem_Click(object sender, System.EventArgs e)
 		{
+            m_cMoviePlayerWin.MoviePlayerControlAction(MoviePlayerWin.eVideoControlAction.VideoRun);
 		}
         
 		private void moviePlayerPauseToolStripMenuItem_Click(object sender, System.EventArgs e)

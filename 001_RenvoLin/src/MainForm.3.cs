@@ -30,6 +30,7 @@ namespace RenvoLin
         /// </summary>
         private enum AVMode
         {
+            AVUnknown = -1,
             AVInitialMode = 0,
             AVLiveVideo = 1,
             AVImageEditor = 2,

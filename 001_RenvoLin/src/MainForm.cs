@@ -49,7 +49,7 @@ namespace RenvoLin
                 StartVideoDevice(0, cameraLiveVideoMenuItem[0]);
                 cameraLiveVideoMenuItem[0].Checked = true;
                 m_nActiveLiveVideoWin = 0;
-                mbStartupMode = false;
+                StartupMode = false;
             }
             else
             {
@@ -425,6 +425,7 @@ namespace RenvoLin
             PlaybackRate200RadioButton.Enabled = false;
             PlaybackRate300RadioButton.Enabled = false;
             PlaybackRate400RadioButton.Enabled = false;
+            EnableMoviePlayerPlaybackRate(msMPFileName != null);
             //===========================================================================
         }  
 
@@ -668,7 +669,7 @@ namespace RenvoLin
             else
             {
                 ((LiveVideoWin)(cLiveVideoWinArray[nDeviceIndex])).Close();
-                cLiveVideoWinArray.Insert(nDeviceIndex, null);
+                cLiveVideoWinArray[nDeviceIndex] = null;
                 menuItemClicked.Checked = false;
             }
        }//End LiveVideoToolStripMenuItem_Click
@@ -737,12 +738,12 @@ namespace RenvoLin
 
             try
             {
-                cLiveVideoWinArray.Insert(nDeviceIndex, new LiveVideoWin(pLiveVideoMenuItem, this));
-                ((LiveVideoWin)(cLiveVideoWinArray[nDeviceIndex])).MdiParent = this;
+                cLiveVideoWinArray[nDeviceIndex] = new LiveVideoWin(pLiveVideoMenuItem, this);
                 ((LiveVideoWin)(cLiveVideoWinArray[nDeviceIndex])).TopLevel = false;
                 ((LiveVideoWin)(cLiveVideoWinArray[nDeviceIndex])).Location = new System.Drawing.Point(0, 0);
                 tabPageLiveVideo.Controls.Add((LiveVideoWin)(cLiveVideoWinArray[nDeviceIndex]));
                 ((LiveVideoWin)(cLiveVideoWinArray[nDeviceIndex])).Show();  
+                m_nActiveLiveVideoWin = nDeviceIndex;
   
                 return (true);
             }
@@ -764,7 +765,6 @@ namespace RenvoLin
             try
             {
                 m_cImageEditorWin = new ImageEditorWin();
-                m_cImageEditorWin.MdiParent = this;
                 m_cImageEditorWin.TopLevel = false;
                 m_cImageEditorWin.StartPosition = FormStartPosition.CenterScreen;
                 this.tabPageImageEditor.Controls.Add(m_cImageEditorWin);
@@ -791,7 +791,6 @@ namespace RenvoLin
             try
             {
                 m_cMoviePlayerWin = new MoviePlayerWin(this);
-                m_cMoviePlayerWin.MdiParent = this;
                 m_cMoviePlayerWin.TopLevel = false;              
                 tabPageMoviePlayer.Controls.Add(m_cMoviePlayerWin);
                 m_cMoviePlayerWin.Show();
@@ -823,7 +822,18 @@ namespace RenvoLin
         ////////////////////////////////////////////////////////////////////////////
         private void cascadeLiveVideoWindowsToolStripMenuItem_Click(object sender, EventArgs e)
         {
-             this.LayoutMdi(MdiLayout.Cascade);
+            // The camera windows are child forms of the live video tab page, not MDI children
+            // (Mono adds no MDI child to a tab page), so they are cascaded here.
+            Point cLocation = new Point(0, 0);
+            foreach (LiveVideoWin cLiveVideoWin in cLiveVideoWinArray)
+            {
+                if (cLiveVideoWin != null)
+                {
+                    cLiveVideoWin.Location = cLocation;
+                    cLiveVideoWin.BringToFront();
+                    cLocation.Offset(SystemInformation.CaptionHeight, SystemInformation.CaptionHeight);
+                }
+            }
         }
 
         ////////////////////////////////////////////////////////////////////////////

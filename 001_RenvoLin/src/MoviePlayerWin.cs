@@ -149,11 +149,11 @@ namespace RenvoLin
                     axltmmPlayCtrl1.SeekEnd();
                     break;
 
-                // Restores the default title from resources and unloads the clip; the stored base
-                // file name is left as it was.
+                // Restores the default title from resources, unloads the clip and forgets its name.
                 case eVideoControlAction.VideoClose:
                     Text = MainForm.cResMgr.GetString("rMoviePlayerWinDefaultTitle");
                     axltmmPlayCtrl1.ResetSource();
+                    m_sBaseFileName = null;
                     break;
             }
         }

@@ -1,0 +1,125 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using RenvoLin;
+
+namespace RenvoLin.Tests
+{
+    // Drives the program as a user does: starts the main form, finds its menu items, buttons and
+    // controls by name, and answers the modal dialogs that an action opens.
+    static class Ui
+    {
+        public static MainForm Start(string cameras)
+        {
+            Environment.SetEnvironmentVariable("RENVOLIN_CAMERAS", cameras);
+            MainForm form = new MainForm();
+            form.Show();
+            Pump(300);
+            return form;
+        }
+
+        // Runs the message loop for that long: timers, layout, painting.
+        public static void Pump(int milliseconds)
+        {
+            Stopwatch clock = Stopwatch.StartNew();
+            do
+            {
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(10);
+            }
+            while (clock.ElapsedMilliseconds < milliseconds);
+        }
+
+        // A menu item or tool strip button of the form, by its name.
+        public static ToolStripItem Item(Form form, string name)
+        {
+            return AllControls(form).OfType<ToolStrip>().SelectMany(strip => strip.Items.Find(name, true)).First();
+        }
+
+        public static void Click(Form form, string name)
+        {
+            ToolStripItem item = Item(form, name);
+            Assert(item.Enabled, name + " is disabled");
+            item.PerformClick();
+            Pump(50);
+        }
+
+        public static T Find<T>(Control parent, string name) where T : Control
+        {
+            return (T)parent.Controls.Find(name, true).First();
+        }
+
+        public static IEnumerable<Control> AllControls(Control parent)
+        {
+            foreach (Control child in parent.Controls)
+            {
+                yield return child;
+                foreach (Control grandChild in AllControls(child))
+                {
+                    yield return grandChild;
+                }
+            }
+        }
+
+        // Runs the action; each modal dialog that it opens is given, in turn, to the next answer.
+        // Returns what the dialogs showed: "caption: message" for message boxes, else the title.
+        public static List<string> Dialogs(Action action, params Action<Form>[] answers)
+        {
+            List<string> shown = new List<string>();
+            HashSet<Form> handled = new HashSet<Form>();
+            Timer timer = new Timer { Interval = 50 };
+            timer.Tick += delegate
+            {
+                Form dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible && !handled.Contains(f));
+                if (dialog == null)
+                {
+                    return;
+                }
+                handled.Add(dialog);
+                FieldInfo message = dialog.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+                shown.Add(message != null ? dialog.Text + ": " + message.GetValue(dialog) : dialog.Text);
+                Assert(shown.Count <= answers.Length, "unexpected dialog " + shown.Last());
+                answers[shown.Count - 1](dialog);
+            };
+            timer.Start();
+            try
+            {
+                action();
+                Pump(100);
+            }
+            finally
+            {
+                timer.Stop();
+                timer.Dispose();
+            }
+            return shown;
+        }
+
+        // Answers a message box or dialog with that result.
+        public static Action<Form> Answer(DialogResult result)
+        {
+            return dialog => dialog.DialogResult = result;
+        }
+
+        // Types the path into a file dialog and presses its Open or Save button.
+        public static Action<Form> ChooseFile(string path)
+        {
+            return dialog =>
+            {
+                AllControls(dialog).OfType<ComboBox>().First(box => box.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
+                ((Button)dialog.AcceptButton).PerformClick();
+            };
+        }
+
+        private static void Assert(bool condition, string message)
+        {
+            if (!condition)
+            {
+                throw new InvalidOperationException(message);
+            }
+        }
+    }
+}

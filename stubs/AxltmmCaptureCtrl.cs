@@ -279,7 +279,7 @@ namespace AxLTMMLib
             Control owner = Control.FromHandle(new IntPtr(ownerHwnd));
             using (Form form = dialog == DialogDeviceSettings ? CreateSettingsDialog(device) : CreateFormatDialog(device))
             {
-                if (form.ShowDialog(owner) != DialogResult.OK)
+                if (form.ShowDialog(owner == null ? null : owner.TopLevelControl) != DialogResult.OK)
                 {
                     return;
                 }

@@ -6,6 +6,8 @@ using System.Reflection;
 using System.Windows.Forms;
 using RenvoLin;
 
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
 namespace RenvoLin.Tests
 {
     // Drives the program as a user does: starts the main form, finds its menu items, buttons and
@@ -36,14 +38,42 @@ namespace RenvoLin.Tests
         // A menu item or tool strip button of the form, by its name.
         public static ToolStripItem Item(Form form, string name)
         {
-            return AllControls(form).OfType<ToolStrip>().SelectMany(strip => strip.Items.Find(name, true)).First();
+            return AllControls(form).OfType<ToolStrip>().SelectMany(strip => AllItems(strip.Items)).First(item => item.Name == name);
+        }
+
+        private static IEnumerable<ToolStripItem> AllItems(ToolStripItemCollection items)
+        {
+            foreach (ToolStripItem item in items)
+            {
+                yield return item;
+                ToolStripDropDownItem dropDownItem = item as ToolStripDropDownItem;
+                if (dropDownItem != null)
+                {
+                    foreach (ToolStripItem child in AllItems(dropDownItem.DropDownItems))
+                    {
+                        yield return child;
+                    }
+                }
+            }
         }
 
         public static void Click(Form form, string name)
         {
+            // The menus open as the user opens them on the way to the item.
             ToolStripItem item = Item(form, name);
+            List<ToolStripDropDownItem> menus = new List<ToolStripDropDownItem>();
+            for (ToolStripItem owner = item.OwnerItem; owner != null; owner = owner.OwnerItem)
+            {
+                menus.Insert(0, (ToolStripDropDownItem)owner);
+            }
+            foreach (ToolStripDropDownItem menu in menus)
+            {
+                menu.ShowDropDown();
+            }
+            Pump(20);
             Assert(item.Enabled, name + " is disabled");
             item.PerformClick();
+            menus.ForEach(menu => menu.HideDropDown());
             Pump(50);
         }
 

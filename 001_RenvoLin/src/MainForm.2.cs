@@ -379,8 +379,11 @@ namespace RenvoLin
                 item.Enabled = true;
                 item.Checked = false;
                 item.Image   = null;
-                item = (ToolStripMenuItem) item.GetCurrentParent().GetNextItem(item, ArrowDirection.Down);
-            } while (item != viewResize200ToolStripMenuItem);
+                // The next item of the Resize Window menu; the menu is closed by now, so
+                // GetNextItem, which walks displayed items only, can not find it.
+                ToolStripItemCollection resizeItems = viewResizeWindowToolStripMenuItem.DropDownItems;
+                item = (ToolStripMenuItem) resizeItems[(resizeItems.IndexOf(item) + 1) % resizeItems.Count];
+            } while (item != viewResizeFitToWindowToolStripMenuItem);
             
             ToolStripMenuItem itemClicked = sender as ToolStripMenuItem;
             itemClicked.Image                = Properties.Resources.bullet;

@@ -1,0 +1,149 @@
+using System;
+using System.Drawing;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using AxLTMMLib;
+using Xunit;
+
+namespace RenvoLin.Tests
+{
+    public class LiveVideoTests
+    {
+        private static LiveVideoWin Camera(Form form, string title)
+        {
+            return Ui.AllControls(form).OfType<LiveVideoWin>().SingleOrDefault(w => w.Text == title);
+        }
+
+        [Fact]
+        public void CameraMenuEntryOpensAndClosesItsWindow()
+        {
+            using (MainForm form = Ui.Start("Cam A=320x240;Cam B=160x120"))
+            {
+                Ui.Click(form, "LiveVideoCamera_1");
+                LiveVideoWin second = Camera(form, "Cam B");
+                Assert.NotNull(second);
+                Assert.Equal(new Size(160, 120), second.ClientSize);
+
+                Ui.Click(form, "LiveVideoCamera_1");
+                Assert.Null(Camera(form, "Cam B"));
+                Assert.False(((ToolStripMenuItem)Ui.Item(form, "LiveVideoCamera_1")).Checked);
+                Assert.NotNull(Camera(form, "Cam A"));
+            }
+        }
+
+        [Fact]
+        public void DeviceWithoutANameIsReported()
+        {
+            MainForm form = null;
+            var shown = Ui.Dialogs(() => form = Ui.Start("=320x240;Cam B"), Ui.Answer(DialogResult.OK));
+            using (form)
+            {
+                Assert.Equal(MainForm.cResMgr.GetString("rAVMainFrmEnumerateCameraDevicesErrorMsgBox"), shown.Single().Split(new[] { ": " }, 2, StringSplitOptions.None)[1]);
+            }
+        }
+
+        [Fact]
+        public void ClosingTheActiveCameraMakesAnotherOneActive()
+        {
+            using (MainForm form = Ui.Start("Cam A=320x240;Cam B=160x120"))
+            {
+                Ui.Click(form, "LiveVideoCamera_1");
+                Ui.Click(form, "LiveVideoCamera_1");
+                Ui.Click(form, "liveVideoFullScreenToolStripButton");
+
+                Assert.True(Camera(form, "Cam A").axltmmCaptureCtrl2.FullScreenMode);
+                Ui.Click(form, "viewFullScreenToolStripMenuItem");
+                Assert.False(Camera(form, "Cam A").axltmmCaptureCtrl2.FullScreenMode);
+            }
+        }
+
+        [Fact]
+        public void ResizeWindowSizesTheActiveCameraAndMovesTheBullet()
+        {
+            using (MainForm form = Ui.Start("Cam A=320x240"))
+            {
+                LiveVideoWin window = Camera(form, "Cam A");
+                Ui.Click(form, "viewResize200ToolStripMenuItem");
+                Assert.Equal(new Size(640, 480), window.ClientSize);
+                Ui.Click(form, "viewResize100ToolStripMenuItem");
+                Assert.Equal(new Size(320, 240), window.ClientSize);
+
+                var items = new[] { "viewResizeFitToWindowToolStripMenuItem", "viewResizeStretchToWindowToolStripMenuItem", "viewResize50ToolStripMenuItem", "viewResize75ToolStripMenuItem", "viewResize100ToolStripMenuItem", "viewResize200ToolStripMenuItem" }
+                    .Select(name => (ToolStripMenuItem)Ui.Item(form, name)).ToArray();
+                Assert.Equal(new[] { false, false, false, false, true, false }, items.Select(i => i.Checked).ToArray());
+                Assert.Equal(1, items.Count(i => i.Image != null));
+            }
+        }
+
+        [Fact]
+        public void RecordSavesTheRecordedFramesAsAnAvi()
+        {
+            string movie = Path.Combine(Path.GetTempPath(), "renvolin-record.avi");
+            File.Delete(movie);
+            using (MainForm form = Ui.Start("Cam A=320x240"))
+            {
+                ToolStripButton record = (ToolStripButton)Ui.Item(form, "liveVideoRecordMovieToolStripButton");
+                Ui.Click(form, "liveVideoRecordMovieToolStripButton");
+                Assert.True(record.Checked);
+                Assert.Equal(Color.Red, ((ToolStripStatusLabel)Ui.Item(form, "toolStripStatusLabel3")).ForeColor);
+                Ui.Pump(1000);
+
+                string defaultName = null;
+                var shown = Ui.Dialogs(() => Ui.Click(form, "captureVideoToolStripMenuItem"),
+                                       dialog =>
+                                       {
+                                           defaultName = Ui.AllControls(dialog).OfType<ComboBox>().First(b => b.DropDownStyle == ComboBoxStyle.DropDown).Text;
+                                           Ui.ChooseFile(movie)(dialog);
+                                       });
+
+                Assert.False(record.Checked);
+                Assert.EndsWith("LiveVideo0001.avi", defaultName);
+                Stubs.MotionJpegAvi avi = Stubs.MotionJpegAvi.Read(movie);
+                Assert.Equal(320, avi.Width);
+                Assert.InRange(avi.Frames.Count, 5, 15);
+            }
+        }
+
+        [Fact]
+        public void VideoFormatAndSettingsDialogsChangeTheCamera()
+        {
+            using (MainForm form = Ui.Start("Cam A=320x240"))
+            {
+                AxltmmCaptureCtrl camera = Camera(form, "Cam A").axltmmCaptureCtrl2;
+                Form owner = null;
+                Ui.Dialogs(() => Ui.Click(form, "videoFormatToolStripMenuItem"), dialog =>
+                {
+                    owner = dialog.Owner;
+                    ((ListBox)dialog.Controls["sizes"]).SelectedItem = new Size(640, 480);
+                    dialog.DialogResult = DialogResult.OK;
+                });
+                Assert.Same(form, owner);
+                Assert.Equal(640, camera.VideoWidth);
+
+                Ui.Dialogs(() => Ui.Click(form, "liveVideoCameraSettingsToolStripButton"), dialog =>
+                {
+                    ((TrackBar)dialog.Controls["brightness"]).Value = 90;
+                    dialog.DialogResult = DialogResult.OK;
+                });
+                int brightness, flags;
+                camera.VideoProcAmp.Get(0, out brightness, out flags);
+                Assert.Equal(90, brightness);
+            }
+        }
+
+        [Fact]
+        public void CascadeArrangesTheOpenCameraWindows()
+        {
+            using (MainForm form = Ui.Start("Cam A=320x240;Cam B=160x120"))
+            {
+                Ui.Click(form, "LiveVideoCamera_1");
+                Camera(form, "Cam A").Location = new Point(200, 200);
+                Ui.Click(form, "cascadeLiveVideoWindowsToolStripMenuItem");
+
+                Assert.Equal(new Point(0, 0), Camera(form, "Cam A").Location);
+                Assert.True(Camera(form, "Cam B").Location.X > 0);
+            }
+        }
+    }
+}

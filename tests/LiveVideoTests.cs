@@ -79,8 +79,7 @@ namespace RenvoLin.Tests
         [Fact]
         public void RecordSavesTheRecordedFramesAsAnAvi()
         {
-            string movie = Path.Combine(Path.GetTempPath(), "renvolin-record.avi");
-            File.Delete(movie);
+            string movie = Ui.TempFile("renvolin-record.avi");
             using (MainForm form = Ui.Start("Cam A=320x240"))
             {
                 ToolStripButton record = (ToolStripButton)Ui.Item(form, "liveVideoRecordMovieToolStripButton");

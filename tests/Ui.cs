@@ -14,9 +14,35 @@ namespace RenvoLin.Tests
     // controls by name, and answers the modal dialogs that an action opens.
     static class Ui
     {
+        // A dialog that no test answers is closed after ten seconds, so that a run never hangs.
+        private static readonly Dictionary<Form, DateTime> openDialogs = new Dictionary<Form, DateTime>();
+        private static Timer watchdog;
+
+        private static void WatchDialogs(object sender, EventArgs e)
+        {
+            foreach (Form dialog in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible).ToList())
+            {
+                if (!openDialogs.ContainsKey(dialog))
+                {
+                    openDialogs[dialog] = DateTime.Now;
+                }
+                else if (DateTime.Now - openDialogs[dialog] > TimeSpan.FromSeconds(10))
+                {
+                    Console.WriteLine("An unanswered dialog is closed: " + dialog.Text);
+                    dialog.DialogResult = DialogResult.Cancel;
+                }
+            }
+        }
+
         public static MainForm Start(string cameras)
         {
             Environment.SetEnvironmentVariable("RENVOLIN_CAMERAS", cameras);
+            if (watchdog == null)
+            {
+                watchdog = new Timer { Interval = 1000 };
+                watchdog.Tick += WatchDialogs;
+                watchdog.Start();
+            }
             MainForm form = new MainForm();
             form.Show();
             Pump(300);
@@ -100,6 +126,7 @@ namespace RenvoLin.Tests
         {
             List<string> shown = new List<string>();
             HashSet<Form> handled = new HashSet<Form>();
+            Exception failure = null;
             Timer timer = new Timer { Interval = 50 };
             timer.Tick += delegate
             {
@@ -111,8 +138,17 @@ namespace RenvoLin.Tests
                 handled.Add(dialog);
                 FieldInfo message = dialog.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
                 shown.Add(message != null ? dialog.Text + ": " + message.GetValue(dialog) : dialog.Text);
-                Assert(shown.Count <= answers.Length, "unexpected dialog " + shown.Last());
-                answers[shown.Count - 1](dialog);
+                try
+                {
+                    Assert(shown.Count <= answers.Length, "unexpected dialog " + shown.Last());
+                    answers[shown.Count - 1](dialog);
+                }
+                catch (Exception e)
+                {
+                    // A dialog that the test can not answer is closed, so that the action ends.
+                    failure = failure ?? e;
+                    dialog.DialogResult = DialogResult.Cancel;
+                }
             };
             timer.Start();
             try
@@ -125,6 +161,10 @@ namespace RenvoLin.Tests
                 timer.Stop();
                 timer.Dispose();
             }
+            if (failure != null)
+            {
+                throw new InvalidOperationException("dialog answer failed", failure);
+            }
             return shown;
         }
 
@@ -134,11 +174,23 @@ namespace RenvoLin.Tests
             return dialog => dialog.DialogResult = result;
         }
 
-        // Types the path into a file dialog and presses its Open or Save button.
+        // A path in a folder of the tests' own; the file dialogs show only that folder's few files.
+        public static string TempFile(string name)
+        {
+            string folder = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "renvolin-tests");
+            System.IO.Directory.CreateDirectory(folder);
+            string path = System.IO.Path.Combine(folder, name);
+            System.IO.File.Delete(path);
+            return path;
+        }
+
+        // Types the path into a file dialog and presses its Open or Save button. The dialog first
+        // finishes its thumbnails: Mono's dialog deadlocks when it closes while making them.
         public static Action<Form> ChooseFile(string path)
         {
             return dialog =>
             {
+                Pump(500);
                 AllControls(dialog).OfType<ComboBox>().First(box => box.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
                 ((Button)dialog.AcceptButton).PerformClick();
             };

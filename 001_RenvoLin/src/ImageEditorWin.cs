@@ -24,6 +24,11 @@ namespace RenvoLin
         public ImageEditorWin()
         {
             InitializeComponent();
+
+            // The imaging control draws nothing here and is not placed on the window: with no
+            // ActiveX host (Mono) its wrapper's BackColor, Font and Enabled reach AxHost members
+            // that throw whenever the window repaints. Creating it attaches the control's object.
+            draneNex1.CreateControl();
         }
 
         private void InitializeComponent()
@@ -36,7 +41,6 @@ namespace RenvoLin
             // 
             // draneNex1
             // 
-            this.draneNex1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.draneNex1.Name = "draneNex1";
             // 
             // statusStripImageEditor
@@ -52,7 +56,6 @@ namespace RenvoLin
             // ImageEditorWin
             // 
             this.ClientSize = new System.Drawing.Size(640, 480);
-            this.Controls.Add(this.draneNex1);
             this.Controls.Add(this.statusStripImageEditor);
             this.Name = "ImageEditorWin";
             this.Text = "Image Editor";

@@ -437,6 +437,7 @@ namespace RenvoLin
         private void UpdateImageEditorMenuItems()
         {
             Trace.WriteLine("RenvoLin.cs: [UpdateImageEditorMenuItems]  Entering method ...", "Informational");
+            SetupMenuItems();
         }
 
         ////////////////////////////////////////////////////////////////////////////

@@ -17,6 +17,7 @@ namespace RenvoLin.Tests
         // A dialog that no test answers is closed after ten seconds, so that a run never hangs.
         private static readonly Dictionary<Form, DateTime> openDialogs = new Dictionary<Form, DateTime>();
         private static Timer watchdog;
+        private static int dialogsLevel;
 
         private static void WatchDialogs(object sender, EventArgs e)
         {
@@ -125,11 +126,17 @@ namespace RenvoLin.Tests
         public static List<string> Dialogs(Action action, params Action<Form>[] answers)
         {
             List<string> shown = new List<string>();
-            HashSet<Form> handled = new HashSet<Form>();
+            // The dialogs already open belong to an outer call; only the innermost call answers.
+            HashSet<Form> handled = new HashSet<Form>(Application.OpenForms.Cast<Form>());
+            int level = ++dialogsLevel;
             Exception failure = null;
             Timer timer = new Timer { Interval = 50 };
             timer.Tick += delegate
             {
+                if (level != dialogsLevel)
+                {
+                    return;
+                }
                 Form dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible && !handled.Contains(f));
                 if (dialog == null)
                 {
@@ -158,6 +165,7 @@ namespace RenvoLin.Tests
             }
             finally
             {
+                dialogsLevel--;
                 timer.Stop();
                 timer.Dispose();
             }
@@ -194,6 +202,13 @@ namespace RenvoLin.Tests
                 AllControls(dialog).OfType<ComboBox>().First(box => box.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
                 ((Button)dialog.AcceptButton).PerformClick();
             };
+        }
+
+        // Picks an item as the user does: the choice is committed, then the selection changes.
+        public static void Choose(ComboBox box, string item)
+        {
+            typeof(ComboBox).GetMethod("OnSelectionChangeCommitted", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(box, new object[] { EventArgs.Empty });
+            box.SelectedItem = item;
         }
 
         private static void Assert(bool condition, string message)

@@ -341,7 +341,8 @@ namespace RenvoLin
         {
             if (File.Exists(sBackgroundImage))
             {
-                Image cBackground = Image.FromFile(sBackgroundImage);
+                // Read through File, which also takes the program's backslash paths on Mono.
+                Image cBackground = Image.FromStream(new MemoryStream(File.ReadAllBytes(sBackgroundImage)));
                 foreach (TabPage cTabPage in tabControl2.TabPages)
                 {
                     cTabPage.BackgroundImage = cBackground;

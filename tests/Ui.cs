@@ -192,6 +192,33 @@ namespace RenvoLin.Tests
             return path;
         }
 
+        // A command of that name in a folder of its own, which writes its arguments to the file
+        // whose path is returned; the folder is put first on the PATH.
+        public static string FakeCommand(string name)
+        {
+            string record = TempFile(name + ".args");
+            string folder = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "renvolin-tests", "path");
+            System.IO.Directory.CreateDirectory(folder);
+            string command = System.IO.Path.Combine(folder, name);
+            System.IO.File.WriteAllText(command, "#!/bin/sh\necho \"$@\" > '" + record + "'\n");
+            Process.Start("chmod", "+x '" + command + "'").WaitForExit();
+            if (!Environment.GetEnvironmentVariable("PATH").StartsWith(folder))
+            {
+                Environment.SetEnvironmentVariable("PATH", folder + ":" + Environment.GetEnvironmentVariable("PATH"));
+            }
+            return record;
+        }
+
+        // Waits until the file is written, for up to five seconds.
+        public static string WaitForFile(string path)
+        {
+            for (int i = 0; i < 50 && !System.IO.File.Exists(path); i++)
+            {
+                Pump(100);
+            }
+            return System.IO.File.ReadAllText(path).Trim();
+        }
+
         // Types the path into a file dialog and presses its Open or Save button. The dialog first
         // finishes its thumbnails: Mono's dialog deadlocks when it closes while making them.
         public static Action<Form> ChooseFile(string path)

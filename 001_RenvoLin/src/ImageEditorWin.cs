@@ -57,6 +57,7 @@ namespace RenvoLin
             // 
             this.ClientSize = new System.Drawing.Size(640, 480);
             this.Controls.Add(this.statusStripImageEditor);
+            this.Dock = System.Windows.Forms.DockStyle.Fill;
             this.Name = "ImageEditorWin";
             this.Text = "Image Editor";
             this.statusStripImageEditor.ResumeLayout(false);

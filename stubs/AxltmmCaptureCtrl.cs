@@ -45,12 +45,13 @@ namespace AxLTMMLib
         private long lastRecordedMs;
         private Bitmap currentFrame;
         private int frameCounter;
-        private FullScreenWindow fullScreenWindow;
+        private readonly FullScreenView fullScreen;
 
         public AxltmmCaptureCtrl()
         {
             SetStyle(ControlStyles.AllPaintingInWmPaint
                 | ControlStyles.UserPaint | ControlStyles.ResizeRedraw, true);
+            fullScreen = new FullScreenView(this, () => currentFrame);
             BackColor = Color.Black;
             videoDevices = new ltmmDevices(OnSelectionChanged);
             frameTimer.Interval = 100;
@@ -150,23 +151,8 @@ namespace AxLTMMLib
 
         public bool FullScreenMode
         {
-            get
-            {
-                return fullScreenWindow != null;
-            }
-            set
-            {
-                if (value && fullScreenWindow == null)
-                {
-                    fullScreenWindow = new FullScreenWindow(this, () => currentFrame);
-                    fullScreenWindow.FormClosed += delegate { fullScreenWindow = null; };
-                    fullScreenWindow.Show();
-                }
-                else if (!value && fullScreenWindow != null)
-                {
-                    fullScreenWindow.Close();
-                }
-            }
+            get { return fullScreen.On; }
+            set { fullScreen.On = value; }
         }
 
         private SimulatedCamera SelectedDevice
@@ -395,10 +381,7 @@ namespace AxLTMMLib
             }
             currentFrame = frame;
             Invalidate();
-            if (fullScreenWindow != null)
-            {
-                fullScreenWindow.Invalidate();
-            }
+            fullScreen.Invalidate();
         }
 
         private Form CreateSettingsDialog(SimulatedCamera device)
@@ -595,6 +578,49 @@ namespace AxLTMMLib
     }
 
     // A borderless, maximized, topmost window showing a frame in Fit mode; Escape closes it.
+    // The controls' own full-screen mode: a full-screen window showing the control's current frame.
+    internal sealed class FullScreenView
+    {
+        private readonly Control owner;
+        private readonly Func<Image> currentFrame;
+        private FullScreenWindow window;
+
+        public FullScreenView(Control owner, Func<Image> currentFrame)
+        {
+            this.owner = owner;
+            this.currentFrame = currentFrame;
+        }
+
+        public bool On
+        {
+            get
+            {
+                return window != null;
+            }
+            set
+            {
+                if (value && window == null)
+                {
+                    window = new FullScreenWindow(owner, currentFrame);
+                    window.FormClosed += delegate { window = null; };
+                    window.Show();
+                }
+                else if (!value && window != null)
+                {
+                    window.Close();
+                }
+            }
+        }
+
+        public void Invalidate()
+        {
+            if (window != null)
+            {
+                window.Invalidate();
+            }
+        }
+    }
+
     internal sealed class FullScreenWindow : Form
     {
         private readonly Func<Image> currentFrame;

@@ -38,12 +38,13 @@ namespace AxLTMMLib
         private int position;
         private Bitmap currentFrame;
         private double rate = 1.0;
-        private FullScreenWindow fullScreenWindow;
+        private readonly FullScreenView fullScreen;
 
         public AxltmmPlayCtrl()
         {
             SetStyle(ControlStyles.AllPaintingInWmPaint
                 | ControlStyles.UserPaint | ControlStyles.ResizeRedraw, true);
+            fullScreen = new FullScreenView(this, () => currentFrame);
             BackColor = Color.Black;
             playTimer.Tick += OnPlayTimerTick;
         }
@@ -118,23 +119,8 @@ namespace AxLTMMLib
 
         public bool FullScreenMode
         {
-            get
-            {
-                return fullScreenWindow != null;
-            }
-            set
-            {
-                if (value && fullScreenWindow == null)
-                {
-                    fullScreenWindow = new FullScreenWindow(this, () => currentFrame);
-                    fullScreenWindow.FormClosed += delegate { fullScreenWindow = null; };
-                    fullScreenWindow.Show();
-                }
-                else if (!value && fullScreenWindow != null)
-                {
-                    fullScreenWindow.Close();
-                }
-            }
+            get { return fullScreen.On; }
+            set { fullScreen.On = value; }
         }
 
         public void BeginInit()
@@ -293,10 +279,7 @@ namespace AxLTMMLib
             }
             currentFrame = frame;
             Invalidate();
-            if (fullScreenWindow != null)
-            {
-                fullScreenWindow.Invalidate();
-            }
+            fullScreen.Invalidate();
         }
 
         // A loaded movie: its frames, still encoded (JPEG from an AVI, PNG from a GIF), and their

@@ -415,7 +415,7 @@ namespace AxLTMMLib
         private Form CreateFormatDialog(SimulatedCamera device)
         {
             Form form = CreateDialog("Video Format", 150);
-            var sizes = new ListBox { Name = "sizes", Location = new Point(10, 10), Size = new Size(280, 100) };
+            var sizes = new ListBox { Name = "sizes", Location = new Point(10, 10), Size = new Size(280, 100), FormattingEnabled = true };
             var current = new Size(device.Width, device.Height);
             foreach (Size size in FrameSizes)
             {

@@ -1,6 +1,8 @@
 // Stand-in for the shell helper library (ShellLib) that wraps the Windows shell's folder lookup:
-// SHGetFolderPath answers with the real folder paths that Environment.GetFolderPath gives.
+// SHGetFolderPath answers with the real folder paths that Environment.GetFolderPath gives, and makes
+// a folder that is missing, as Windows always has them.
 using System;
+using System.IO;
 using System.Text;
 
 namespace ShellLib
@@ -23,7 +25,7 @@ namespace ShellLib
                 default: return 1;
             }
             pszPath.Length = 0;
-            pszPath.Append(Environment.GetFolderPath(folder));
+            pszPath.Append(Directory.CreateDirectory(Environment.GetFolderPath(folder)).FullName);
             return 0;
         }
     }

@@ -77,30 +77,37 @@ namespace RenvoLin.Tests
         }
 
         [Fact]
-        public void RecordSavesTheRecordedFramesAsAnAvi()
+        public void RecordSavesTheRecordedFramesUnderTheOfferedNameInANewVideosFolder()
         {
-            string movie = Ui.TempFile("renvolin-record.avi");
-            using (MainForm form = Ui.Start("Cam A=320x240"))
+            // The user's video folder does not exist yet, as on a new machine.
+            string videos = Path.Combine(Path.GetTempPath(), "renvolin-tests", "videos-" + Guid.NewGuid());
+            Environment.SetEnvironmentVariable("XDG_VIDEOS_DIR", videos);
+            try
             {
-                ToolStripButton record = (ToolStripButton)Ui.Item(form, "liveVideoRecordMovieToolStripButton");
-                Ui.Click(form, "liveVideoRecordMovieToolStripButton");
-                Assert.True(record.Checked);
-                Assert.Equal(Color.Red, ((ToolStripStatusLabel)Ui.Item(form, "toolStripStatusLabel3")).ForeColor);
-                Ui.Pump(1000);
+                using (MainForm form = Ui.Start("Cam A=320x240"))
+                {
+                    ToolStripButton record = (ToolStripButton)Ui.Item(form, "liveVideoRecordMovieToolStripButton");
+                    Ui.Click(form, "liveVideoRecordMovieToolStripButton");
+                    Assert.True(record.Checked);
+                    Assert.Equal(Color.Red, ((ToolStripStatusLabel)Ui.Item(form, "toolStripStatusLabel3")).ForeColor);
+                    Ui.Pump(1000);
 
-                string defaultName = null;
-                var shown = Ui.Dialogs(() => Ui.Click(form, "captureVideoToolStripMenuItem"),
-                                       dialog =>
-                                       {
-                                           defaultName = Ui.AllControls(dialog).OfType<ComboBox>().First(b => b.DropDownStyle == ComboBoxStyle.DropDown).Text;
-                                           Ui.ChooseFile(movie)(dialog);
-                                       });
+                    var shown = Ui.Dialogs(() => Ui.Click(form, "captureVideoToolStripMenuItem"), dialog =>
+                    {
+                        Ui.Pump(500);
+                        ((Button)dialog.AcceptButton).PerformClick();
+                    });
 
-                Assert.False(record.Checked);
-                Assert.EndsWith("LiveVideo0001.avi", defaultName);
-                Stubs.MotionJpegAvi avi = Stubs.MotionJpegAvi.Read(movie);
-                Assert.Equal(320, avi.Width);
-                Assert.InRange(avi.Frames.Count, 5, 15);
+                    Assert.Single(shown);
+                    Assert.False(record.Checked);
+                    Stubs.MotionJpegAvi avi = Stubs.MotionJpegAvi.Read(Path.Combine(videos, "LiveVideo0001.avi"));
+                    Assert.Equal(320, avi.Width);
+                    Assert.InRange(avi.Frames.Count, 5, 15);
+                }
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("XDG_VIDEOS_DIR", null);
             }
         }
 
@@ -114,7 +121,9 @@ namespace RenvoLin.Tests
                 Ui.Dialogs(() => Ui.Click(form, "videoFormatToolStripMenuItem"), dialog =>
                 {
                     owner = dialog.Owner;
-                    ((ListBox)dialog.Controls["sizes"]).SelectedItem = new Size(640, 480);
+                    ListBox sizes = (ListBox)dialog.Controls["sizes"];
+                    Assert.Equal("160 x 120", sizes.GetItemText(sizes.Items[0]));
+                    sizes.SelectedItem = new Size(640, 480);
                     dialog.DialogResult = DialogResult.OK;
                 });
                 Assert.Same(form, owner);

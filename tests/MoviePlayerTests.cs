@@ -63,32 +63,27 @@ namespace RenvoLin.Tests
         }
 
         [Fact]
-        public void AFileThatIsNoMovieLeavesThePlayerAsItWas()
+        public void AFileThatIsNoMovieIsReportedAndLeavesThePlayerAsItWas()
         {
             string text = Ui.TempFile("renvolin-notes.avi");
             File.WriteAllText(text, "no movie");
-            using (MainForm form = StartWithMovie(Movie("renvolin-kept.avi")))
+            string movie = Movie("renvolin-kept.avi");
+            Ui.RunProgram("Cam A=320x240", form =>
             {
-                Exception error = null;
-                Ui.Dialogs(() => error = Record(() => Ui.Click(form, "moviePlayerOpenToolStripButton")), Ui.ChooseFile(text));
+                Ui.Click(form, "viewMoviePlayerToolStripMenuItem");
+                Ui.Dialogs(() => Ui.Click(form, "fileOpenToolStripMenuItem"), Ui.ChooseFile(movie));
+                string error = null;
+                Ui.Dialogs(() => Ui.MouseClick(form, "moviePlayerOpenToolStripButton"), Ui.ChooseFile(text), dialog =>
+                {
+                    error = string.Join(" ", Ui.AllControls(dialog).Select(control => control.Text));
+                    dialog.DialogResult = DialogResult.Ignore;
+                });
 
-                Assert.Contains("renvolin-notes.avi", error.Message);
+                Assert.Contains("renvolin-notes.avi", error);
+                Assert.True(form.Visible);
                 Assert.Equal("renvolin-kept.avi - Movie Player", Player(form).Text);
                 Assert.Equal(10, Player(form).axltmmPlayCtrl1.FrameDuration);
-            }
-        }
-
-        private static Exception Record(Action action)
-        {
-            try
-            {
-                action();
-                return null;
-            }
-            catch (Exception e)
-            {
-                return e;
-            }
+            });
         }
 
         [Fact]

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
+using System.Drawing;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -35,7 +36,7 @@ namespace RenvoLin.Tests
             }
         }
 
-        public static MainForm Start(string cameras)
+        private static void SetUp(string cameras)
         {
             Environment.SetEnvironmentVariable("RENVOLIN_CAMERAS", cameras);
             if (watchdog == null)
@@ -44,10 +45,69 @@ namespace RenvoLin.Tests
                 watchdog.Tick += WatchDialogs;
                 watchdog.Start();
             }
+        }
+
+        public static MainForm Start(string cameras)
+        {
+            SetUp(cameras);
             MainForm form = new MainForm();
             form.Show();
             Pump(300);
             return form;
+        }
+
+        // Starts the program through its Main and runs the test on the program's message loop;
+        // then the main form is closed, which ends Main. Fails if the program would end during the
+        // test: Mono ends it with Application.Exit, which the main form's closing stops here.
+        public static void RunProgram(string cameras, Action<MainForm> test)
+        {
+            SetUp(cameras);
+            Exception failure = null;
+            bool ended = false;
+            Timer timer = new Timer { Interval = 300 };
+            timer.Tick += delegate
+            {
+                timer.Stop();
+                MainForm form = Application.OpenForms.OfType<MainForm>().Single();
+                FormClosingEventHandler exit = (sender, e) => e.Cancel = ended = e.CloseReason == CloseReason.ApplicationExitCall;
+                form.FormClosing += exit;
+                try
+                {
+                    test(form);
+                }
+                catch (Exception e)
+                {
+                    failure = e;
+                }
+                form.FormClosing -= exit;
+                form.Close();
+            };
+            timer.Start();
+            typeof(MainForm).Assembly.EntryPoint.Invoke(null, null);
+            timer.Dispose();
+            Assert(!ended, "the program ended");
+            if (failure != null)
+            {
+                throw new InvalidOperationException("the test failed in the program", failure);
+            }
+        }
+
+        // Clicks the tool strip item as the user's mouse does: the messages go through the
+        // message loop's dispatch, which hands an exception that leaves a handler to
+        // Application.ThreadException.
+        public static void MouseClick(Form form, string name)
+        {
+            ToolStripItem item = Item(form, name);
+            MethodInfo dispatch = typeof(NativeWindow).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Static);
+            Type message = typeof(Control).Assembly.GetType("System.Windows.Forms.Msg");
+            Point center = new Point(item.Bounds.X + item.Bounds.Width / 2, item.Bounds.Y + item.Bounds.Height / 2);
+            IntPtr position = (IntPtr)((center.Y << 16) | center.X);
+            // WM_MOUSEMOVE, WM_LBUTTONDOWN and WM_LBUTTONUP; the left button is down for the first two.
+            foreach (int code in new[] { 0x200, 0x201, 0x202 })
+            {
+                dispatch.Invoke(null, new object[] { item.Owner.Handle, Enum.ToObject(message, code), (IntPtr)(code == 0x202 ? 0 : 1), position });
+            }
+            Pump(50);
         }
 
         // Runs the message loop for that long: timers, layout, painting.

@@ -210,18 +210,19 @@ namespace RenvoLin
             m_sUserLanguagePreference = Properties.Settings.Default.UserLanguagePreference;
             ShowBackgroundImage(Properties.Settings.Default.BackgroundImage);
 
-            // Mono lays the left tool strip panel out again once the form shows, after the hidden
-            // tool strips; the mode's tool strip goes back to the top left, as a mode switch puts it.
-            this.Shown += delegate
+            // Mono lays the left tool strip panel out again when a tool strip shows, after the
+            // hidden tool strips; the mode's tool strip goes back to the top left, where each mode
+            // switch puts it.
+            foreach (Control cToolStrip in toolStripContainer1.LeftToolStripPanel.Controls)
             {
-                foreach (Control cToolStrip in toolStripContainer1.LeftToolStripPanel.Controls)
+                cToolStrip.VisibleChanged += delegate(object sender, EventArgs e)
                 {
-                    if (cToolStrip.Visible)
+                    if (((Control)sender).Visible)
                     {
-                        cToolStrip.Location = new Point(0, 0);
+                        ((Control)sender).Location = new Point(0, 0);
                     }
-                }
-            };
+                };
+            }
         }
 
         ////////////////////////////////////////////////////////////////////////////

@@ -643,6 +643,9 @@ namespace RenvoLin
             this.tabControl2.ImageList = this.imageList1;
             this.tabControl2.Name = "tabControl2";
             this.tabControl2.SelectedIndex = 0;
+            this.tabControl2.Selected += new System.Windows.Forms.TabControlEventHandler(this.tabControl_Selected);
+            this.tabControl2.Deselected += new System.Windows.Forms.TabControlEventHandler(this.tabControl_Deselected);
+            this.tabControl2.Deselecting += new System.Windows.Forms.TabControlCancelEventHandler(this.tabControl_Deselecting);
             // 
             // tabPageLiveVideo
             // 

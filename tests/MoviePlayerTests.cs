@@ -67,23 +67,24 @@ namespace RenvoLin.Tests
         {
             string text = Ui.TempFile("renvolin-notes.avi");
             File.WriteAllText(text, "no movie");
-            string movie = Movie("renvolin-kept.avi");
-            Ui.RunProgram("Cam A=320x240", form =>
-            {
-                Ui.Click(form, "viewMoviePlayerToolStripMenuItem");
-                Ui.Dialogs(() => Ui.Click(form, "fileOpenToolStripMenuItem"), Ui.ChooseFile(movie));
-                string error = null;
-                Ui.Dialogs(() => Ui.MouseClick(form, "moviePlayerOpenToolStripButton"), Ui.ChooseFile(text), dialog =>
-                {
-                    error = string.Join(" ", Ui.AllControls(dialog).Select(control => control.Text));
-                    dialog.DialogResult = DialogResult.Ignore;
-                });
+            Ui.RunProgram("Cam A=320x240", OpenAMovieThenAFileThatIsNoMovie, Movie("renvolin-kept.avi"), text);
+        }
 
-                Assert.Contains("renvolin-notes.avi", error);
-                Assert.True(form.Visible);
-                Assert.Equal("renvolin-kept.avi - Movie Player", Player(form).Text);
-                Assert.Equal(10, Player(form).axltmmPlayCtrl1.FrameDuration);
+        private static void OpenAMovieThenAFileThatIsNoMovie(MainForm form, List<string> files)
+        {
+            Ui.Click(form, "viewMoviePlayerToolStripMenuItem");
+            Ui.Dialogs(() => Ui.Click(form, "fileOpenToolStripMenuItem"), Ui.ChooseFile(files[0]));
+            string error = null;
+            Ui.Dialogs(() => Ui.MouseClick(form, "moviePlayerOpenToolStripButton"), Ui.ChooseFile(files[1]), dialog =>
+            {
+                error = string.Join(" ", Ui.AllControls(dialog).Select(control => control.Text));
+                dialog.DialogResult = DialogResult.Ignore;
             });
+
+            Assert.Contains("renvolin-notes.avi", error);
+            Assert.True(form.Visible);
+            Assert.Equal("renvolin-kept.avi - Movie Player", Player(form).Text);
+            Assert.Equal(10, Player(form).axltmmPlayCtrl1.FrameDuration);
         }
 
         [Fact]

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Drawing;
 using System.Drawing.Imaging;
 using System.Globalization;
@@ -38,36 +39,24 @@ namespace RenvoLin.Tests
         }
 
         [Fact]
-        public void BackgroundsPageListsTheFolderAndOkMakesTheChoiceTheBackground()
+        public void BackgroundChosenWithOkIsThereAtTheNextStartAndAFileThatIsNoPictureIsLeftOut()
         {
+            string text = Ui.TempFile("renvolin-notes.jpg");
+            File.WriteAllText(text, "no picture");
             // The Backgrounds folder beside the program: under the test host, beside the host.
             string folder = Path.Combine(Application.StartupPath, "Backgrounds");
             Directory.CreateDirectory(folder);
             try
             {
-                foreach (string name in new[] { "Blue.jpg", "Green.jpg" })
+                foreach (string file in Directory.GetFiles(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Backgrounds")))
                 {
-                    using (Bitmap picture = new Bitmap(32, 24))
-                    {
-                        picture.Save(Path.Combine(folder, name), ImageFormat.Jpeg);
-                    }
+                    File.Copy(file, Path.Combine(folder, Path.GetFileName(file)), true);
                 }
-                using (MainForm form = Ui.Start("Cam A=320x240"))
+                AsANewUser(() =>
                 {
-                    Options(form, "backgroundsToolStripMenuItem", dialog =>
-                    {
-                        ListBox list = Ui.Find<ListBox>(dialog, "BackgroundsFileListBox");
-                        Assert.Equal(new[] { "Blue.jpg", "Green.jpg" }, list.Items.Cast<string>().OrderBy(n => n).ToArray());
-                        list.SelectedItem = "Green.jpg";
-                        Press(dialog, "IDOK");
-                    });
-
-                    Assert.EndsWith("Backgrounds/Green.jpg", Settings.Default.BackgroundImage);
-                    Assert.NotNull(Ui.Find<TabPage>(form, "tabPageLiveVideo").BackgroundImage);
-
-                    Options(form, "backgroundsToolStripMenuItem", dialog =>
-                        Assert.Equal("Green.jpg", Ui.Find<ListBox>(dialog, "BackgroundsFileListBox").SelectedItem));
-                }
+                    Ui.RunProgram("Cam A=320x240", ChooseGreenThenAFileThatIsNoPicture, text);
+                    Ui.RunProgram("Cam A=320x240", BackgroundIsGreen);
+                });
             }
             finally
             {
@@ -75,46 +64,102 @@ namespace RenvoLin.Tests
             }
         }
 
-        [Fact]
-        public void MagnifyingGlassPageShowsTheSettingsAndSavesTheEdits()
+        // Mono keeps the user's settings under XDG_DATA_HOME: a new folder is a new user's.
+        private static void AsANewUser(Action action)
         {
-            Settings.Default.MagGlassWidth = 300;
-            Settings.Default.MagGlassHeight = 200;
-            Settings.Default.MagGlassZoomLevel = 250;
-            Settings.Default.MagGlassShow3DBorder = false;
-            Settings.Default.MagGlassCrosshairType = 2;
-            Settings.Default.Save();
-            using (MainForm form = Ui.Start("Cam A=320x240"))
+            Environment.SetEnvironmentVariable("XDG_DATA_HOME", Path.Combine(Path.GetTempPath(), "renvolin-tests", "user-" + Guid.NewGuid()));
+            try
             {
-                Options(form, "optionsToolStripMenuItem", dialog =>
-                {
-                    Page(dialog, 2);
-                    ComboBox size = Ui.Find<ComboBox>(dialog, "MagGlassGlassSizeComboBox");
-                    Assert.Equal("300 x 200", size.SelectedItem);
-                    Assert.Equal("250%", Ui.Find<ComboBox>(dialog, "MagGlassZoomLevelComboBox").SelectedItem);
-                    Assert.Equal("Fine inverted", Ui.Find<ComboBox>(dialog, "MagGlassCrosshairTypeComboBox").SelectedItem);
-                    Assert.False(Ui.Find<CheckBox>(dialog, "Show3DBorderCheckBox").Checked);
-
-                    Ui.Choose(size, "400 x 300");
-                    Ui.Choose(Ui.Find<ComboBox>(dialog, "MagGlassBorderSizeComboBox"), "5%");
-                    Ui.Choose(Ui.Find<ComboBox>(dialog, "MagGlassCrosshairTypeComboBox"), "Dot");
-                    Ui.Find<CheckBox>(dialog, "Show3DBorderCheckBox").Checked = true;
-                    Ui.Find<RadioButton>(dialog, "MagGlassShapeRoundRadioButton").Checked = true;
-                    Ui.Dialogs(() => Press(dialog, "IDOK"), Ui.Answer(DialogResult.OK));
-                });
-
-                Assert.Equal(400f, Settings.Default.MagGlassWidth);
-                Assert.Equal(300f, Settings.Default.MagGlassHeight);
-                Assert.Equal(5f, Settings.Default.MagGlassBorderSize);
-                Assert.Equal(3, Settings.Default.MagGlassCrosshairType);
-                Assert.True(Settings.Default.MagGlassShow3DBorder);
-                Assert.True(Settings.Default.MagGlassShapeEllipse);
-                Options(form, "optionsToolStripMenuItem", dialog =>
-                {
-                    Page(dialog, 2);
-                    Assert.Equal("400 x 300", Ui.Find<ComboBox>(dialog, "MagGlassGlassSizeComboBox").SelectedItem);
-                });
+                action();
             }
+            finally
+            {
+                Environment.SetEnvironmentVariable("XDG_DATA_HOME", null);
+            }
+        }
+
+        private static void ChooseGreenThenAFileThatIsNoPicture(MainForm form, List<string> files)
+        {
+            Options(form, "backgroundsToolStripMenuItem", dialog =>
+            {
+                ListBox list = Ui.Find<ListBox>(dialog, "BackgroundsFileListBox");
+                Assert.Equal(new[] { "Blue.jpg", "Gray.jpg", "Green.jpg" }, list.Items.Cast<string>().OrderBy(n => n).ToArray());
+                list.SelectedItem = "Green.jpg";
+                Press(dialog, "IDOK");
+            });
+            Image green = Ui.Find<TabPage>(form, "tabPageLiveVideo").BackgroundImage;
+            Assert.NotNull(green);
+
+            // Browse first says which folder it starts in, then shows the file dialog.
+            Options(form, "backgroundsToolStripMenuItem", dialog =>
+            {
+                Ui.Dialogs(() => Ui.Find<Button>(dialog, "buttonBackgroundBrowse").PerformClick(), Ui.Answer(DialogResult.OK), Ui.ChooseFile(files[0]));
+                Press(dialog, "IDOK");
+            });
+            Assert.Same(green, Ui.Find<TabPage>(form, "tabPageLiveVideo").BackgroundImage);
+        }
+
+        private static void BackgroundIsGreen(MainForm form, List<string> none)
+        {
+            Assert.NotNull(Ui.Find<TabPage>(form, "tabPageLiveVideo").BackgroundImage);
+            // A setting that no option changes was saved with its default.
+            Assert.Equal("jpg", Settings.Default.ImageDefaultFileExt);
+            Options(form, "backgroundsToolStripMenuItem", dialog =>
+                Assert.Equal("Green.jpg", Ui.Find<ListBox>(dialog, "BackgroundsFileListBox").SelectedItem));
+        }
+
+        [Fact]
+        public void MagnifyingGlassPicksAreShownWhenTheDialogReopensAndAtTheNextStart()
+        {
+            AsANewUser(() =>
+            {
+                List<string> picked = Ui.RunProgram("Cam A=320x240", PickOtherMagnifyingGlassSettings);
+                Ui.RunProgram("Cam A=320x240", MagnifyingGlassSettingsAre, picked.ToArray());
+            });
+        }
+
+        private static readonly string[] MagnifyingGlassLists =
+        {
+            "MagGlassGlassSizeComboBox", "MagGlassZoomLevelComboBox", "MagGlassBorderSizeComboBox", "MagGlassCrosshairTypeComboBox", "MagGlassCenteredViewComboBox"
+        };
+
+        // What the magnifying glass page shows: each list's item, the shape and the 3D border.
+        private static List<string> MagnifyingGlassPage(Form dialog)
+        {
+            List<string> shown = MagnifyingGlassLists.Select(name => (string)Ui.Find<ComboBox>(dialog, name).SelectedItem).ToList();
+            shown.Add("Ellipse " + Ui.Find<RadioButton>(dialog, "MagGlassShapeRoundRadioButton").Checked);
+            shown.Add("3D border " + Ui.Find<CheckBox>(dialog, "Show3DBorderCheckBox").Checked);
+            return shown;
+        }
+
+        // Changes every value from what the page shows: the shape and the 3D border before any list.
+        private static void PickOtherMagnifyingGlassSettings(MainForm form, List<string> picked)
+        {
+            Options(form, "optionsToolStripMenuItem", dialog =>
+            {
+                Page(dialog, 2);
+                RadioButton ellipse = Ui.Find<RadioButton>(dialog, "MagGlassShapeRoundRadioButton");
+                (ellipse.Checked ? Ui.Find<RadioButton>(dialog, "MagGlassShapeSquareRadioButton") : ellipse).Checked = true;
+                CheckBox border = Ui.Find<CheckBox>(dialog, "Show3DBorderCheckBox");
+                border.Checked = !border.Checked;
+                foreach (string name in MagnifyingGlassLists)
+                {
+                    ComboBox list = Ui.Find<ComboBox>(dialog, name);
+                    Ui.Choose(list, list.Items[(list.SelectedIndex + 1) % list.Items.Count]);
+                }
+                picked.AddRange(MagnifyingGlassPage(dialog));
+                Ui.Dialogs(() => Press(dialog, "IDOK"), Ui.Answer(DialogResult.OK));
+            });
+            MagnifyingGlassSettingsAre(form, picked);
+        }
+
+        private static void MagnifyingGlassSettingsAre(MainForm form, List<string> expected)
+        {
+            Options(form, "optionsToolStripMenuItem", dialog =>
+            {
+                Page(dialog, 2);
+                Assert.Equal(expected, MagnifyingGlassPage(dialog));
+            });
         }
 
         [Fact]

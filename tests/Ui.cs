@@ -56,40 +56,63 @@ namespace RenvoLin.Tests
             return form;
         }
 
-        // Starts the program through its Main and runs the test on the program's message loop;
-        // then the main form is closed, which ends Main. Fails if the program would end during the
-        // test: Mono ends it with Application.Exit, which the main form's closing stops here.
-        public static void RunProgram(string cameras, Action<MainForm> test)
+        // Starts the program as its users start it: Main runs in an application domain of its own,
+        // with the program's .config and the program as the entry assembly, which is where Mono
+        // keeps the user's settings. The test, a static method, runs on the program's message
+        // loop with the values given; what it adds to them is returned. Then the main form is
+        // closed, which ends Main. Fails if the program would end during the test: Mono ends it
+        // with Application.Exit, which the main form's closing stops here.
+        public static List<string> RunProgram(string cameras, Action<MainForm, List<string>> test, params string[] values)
         {
-            SetUp(cameras);
-            Exception failure = null;
-            bool ended = false;
+            string folder = AppDomain.CurrentDomain.BaseDirectory;
+            string program = System.IO.Path.Combine(folder, "RenvoLin.exe");
+            AppDomain domain = AppDomain.CreateDomain("RenvoLin.exe", null, new AppDomainSetup { ApplicationBase = folder, ConfigurationFile = program + ".config" });
+            try
+            {
+                domain.SetData("cameras", cameras);
+                domain.SetData("test", test);
+                domain.SetData("values", new List<string>(values));
+                domain.DoCallBack(StartTest);
+                domain.ExecuteAssembly(program);
+                string failure = (string)domain.GetData("failure");
+                Assert(failure == null, failure);
+                return (List<string>)domain.GetData("values");
+            }
+            finally
+            {
+                AppDomain.Unload(domain);
+            }
+        }
+
+        // In the program's domain, before Main: the test starts once the main form shows.
+        private static void StartTest()
+        {
+            AppDomain domain = AppDomain.CurrentDomain;
+            SetUp((string)domain.GetData("cameras"));
             Timer timer = new Timer { Interval = 300 };
             timer.Tick += delegate
             {
                 timer.Stop();
                 MainForm form = Application.OpenForms.OfType<MainForm>().Single();
+                bool ended = false;
                 FormClosingEventHandler exit = (sender, e) => e.Cancel = ended = e.CloseReason == CloseReason.ApplicationExitCall;
                 form.FormClosing += exit;
                 try
                 {
-                    test(form);
+                    ((Action<MainForm, List<string>>)domain.GetData("test"))(form, (List<string>)domain.GetData("values"));
                 }
                 catch (Exception e)
                 {
-                    failure = e;
+                    domain.SetData("failure", e.ToString());
                 }
                 form.FormClosing -= exit;
+                if (ended)
+                {
+                    domain.SetData("failure", "the program ended");
+                }
                 form.Close();
             };
             timer.Start();
-            typeof(MainForm).Assembly.EntryPoint.Invoke(null, null);
-            timer.Dispose();
-            Assert(!ended, "the program ended");
-            if (failure != null)
-            {
-                throw new InvalidOperationException("the test failed in the program", failure);
-            }
         }
 
         // Clicks the tool strip item as the user's mouse does: the messages go through the
@@ -291,11 +314,12 @@ namespace RenvoLin.Tests
             };
         }
 
-        // Picks an item as the user does: the choice is committed, then the selection changes.
-        public static void Choose(ComboBox box, string item)
+        // Picks an item as the user does on Mono: the selection changes, then the choice is
+        // committed.
+        public static void Choose(ComboBox box, object item)
         {
-            typeof(ComboBox).GetMethod("OnSelectionChangeCommitted", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(box, new object[] { EventArgs.Empty });
             box.SelectedItem = item;
+            typeof(ComboBox).GetMethod("OnSelectionChangeCommitted", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(box, new object[] { EventArgs.Empty });
         }
 
         private static void Assert(bool condition, string message)

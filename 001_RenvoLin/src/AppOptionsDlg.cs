@@ -105,9 +105,9 @@ namespace RenvoLin
         private bool                bInitMagnifyingGlass = false;
         private bool                bInitLanguage = false;
         /// <summary>
-        /// Stays false until some magnifying glass combo box commits a user selection; before that
-        /// the SelectedIndexChanged and CheckedChanged handlers ignore events, so values set in
-        /// code during page setup are not counted as edits.
+        /// Stays false until the magnifying glass page is set up; before that the
+        /// SelectedIndexChanged and CheckedChanged handlers ignore events, so values set in code
+        /// during page setup are not counted as edits.
         /// </summary>
         private bool                bInitialized = false;
 
@@ -476,8 +476,10 @@ namespace RenvoLin
 				}
 
 				// Reached only if nothing above threw; after an error is shown the flag stays
-				// false, so the next visit repeats the setup.
+				// false, so the next visit repeats the setup. From here on, each pick counts,
+				// whichever comes first of SelectedIndexChanged and SelectionChangeCommitted.
 				bInitMagnifyingGlass = true;
+				bInitialized = true;
 				}
 				catch (Exception MagEx)
 				{
@@ -653,7 +655,7 @@ namespace RenvoLin
         private void MagGlassGlassSizeComboBox_SelectionChangeCommitted(object sender, System.EventArgs e)
 		{
             // SelectionChangeCommitted is raised for selections made by the user, not for
-            // SelectedIndex set in code; it is the only place bInitialized is turned on.
+            // SelectedIndex set in code.
             bInitialized = true;
 		}
 

@@ -332,24 +332,36 @@ namespace RenvoLin
         ////////////////////////////////////////////////////////////////////////////
         public void SetBackgroundImage(string sBackgroundImage)
         {
-            ShowBackgroundImage(sBackgroundImage);
-
-            Properties.Settings.Default.BackgroundImage = sBackgroundImage;
-            Properties.Settings.Default.Save();
+            if (ShowBackgroundImage(sBackgroundImage))
+            {
+                Properties.Settings.Default.BackgroundImage = sBackgroundImage;
+                Properties.Settings.Default.Save();
+            }
         }
 
-        private void ShowBackgroundImage(string sBackgroundImage)
+        // A file that is missing or no picture leaves the background as it was.
+        private bool ShowBackgroundImage(string sBackgroundImage)
         {
-            if (File.Exists(sBackgroundImage))
+            if (!File.Exists(sBackgroundImage))
+            {
+                return false;
+            }
+            Image cBackground;
+            try
             {
                 // Read through File, which also takes the program's backslash paths on Mono.
-                Image cBackground = Image.FromStream(new MemoryStream(File.ReadAllBytes(sBackgroundImage)));
-                foreach (TabPage cTabPage in tabControl2.TabPages)
-                {
-                    cTabPage.BackgroundImage = cBackground;
-                    cTabPage.BackgroundImageLayout = ImageLayout.Stretch;
-                }
+                cBackground = Image.FromStream(new MemoryStream(File.ReadAllBytes(sBackgroundImage)));
             }
+            catch (ArgumentException)
+            {
+                return false;
+            }
+            foreach (TabPage cTabPage in tabControl2.TabPages)
+            {
+                cTabPage.BackgroundImage = cBackground;
+                cTabPage.BackgroundImageLayout = ImageLayout.Stretch;
+            }
+            return true;
         }
     }
 }

@@ -1,7 +1,7 @@
 namespace RenvoLin.Properties
 {
     /// <summary>
-    /// The user's settings; the defaults are also in the program's .config file.
+    /// The user's settings, with their defaults.
     /// </summary>
     internal sealed partial class Settings : global::System.Configuration.ApplicationSettingsBase
     {
@@ -10,6 +10,19 @@ namespace RenvoLin.Properties
         public static Settings Default
         {
             get { return defaultInstance; }
+        }
+
+        /// <summary>
+        /// Mono writes a value that still stands at its default as an empty value, which reads
+        /// back as "" or an empty colour: each value is set before the settings are saved.
+        /// </summary>
+        public override void Save()
+        {
+            foreach (global::System.Configuration.SettingsProperty cProperty in Properties)
+            {
+                this[cProperty.Name] = this[cProperty.Name];
+            }
+            base.Save();
         }
 
         [global::System.Configuration.UserScopedSettingAttribute()]

@@ -119,11 +119,10 @@ namespace RenvoLin.Tests
             {
                 Ui.Click(form, "viewImageEditorToolStripMenuItem");
                 string soon = "RenvoLin: " + Message("rCheckBackSoonMsg");
-                foreach (string item in new[] { "filePrintToolStripMenuItem", "filePrintPreviewToolStripMenuItem", "filePropertiesToolStripMenuItem", "customizeToolStripMenuItem", "toolStripButton16" })
+                foreach (string item in new[] { "filePrintToolStripMenuItem", "filePrintPreviewToolStripMenuItem", "filePropertiesToolStripMenuItem", "customizeToolStripMenuItem", "toolStripButton16", "fileSendToolStripMenuItem" })
                 {
                     Assert.Equal(new[] { soon }, Ui.Dialogs(() => Ui.Click(form, item), Ui.Answer(DialogResult.OK)));
                 }
-                Assert.Equal(new[] { soon, soon }, Ui.Dialogs(() => Ui.Click(form, "fileSendToolStripMenuItem"), Ui.Answer(DialogResult.OK), Ui.Answer(DialogResult.OK)));
             }
         }
 

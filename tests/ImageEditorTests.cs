@@ -119,6 +119,26 @@ namespace RenvoLin.Tests
         }
 
         [Fact]
+        public void UnsavedCaptureIsOfferedForSavingBeforeNewOrOpen()
+        {
+            string capture = Ui.TempFile("renvolin-unsaved.jpg");
+            string question = string.Format(MainForm.cResMgr.GetString("rAVMainMrmSaveModifiedMsgBox"), "");
+            using (MainForm form = Ui.Start("Cam A=320x240"))
+            {
+                Ui.Click(form, "liveVideoCaptureFrameToolStripButton");
+                var shown = Ui.Dialogs(() => Ui.Click(form, "fileNewImageToolStripMenuItem"), Ui.Answer(DialogResult.Cancel));
+                Assert.Contains(question, shown.Single());
+                Assert.True(Editor(form).m_bModified);
+
+                // Yes saves the capture under the name asked for, then the saved file is opened.
+                shown = Ui.Dialogs(() => Ui.Click(form, "fileOpenToolStripMenuItem"),
+                                   Ui.Answer(DialogResult.Yes), Ui.ChooseFile(capture), Ui.ChooseFile(capture));
+                Assert.Equal(3, shown.Count);
+                Assert.StartsWith("renvolin-unsaved.jpg   320 x 240", Status(form));
+            }
+        }
+
+        [Fact]
         public void NewWorksAgainAfterClose()
         {
             string jpeg = Picture("renvolin-close.jpg", ImageFormat.Jpeg, 64, 48);

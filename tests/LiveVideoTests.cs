@@ -29,6 +29,16 @@ namespace RenvoLin.Tests
                 Assert.Null(Camera(form, "Cam B"));
                 Assert.False(((ToolStripMenuItem)Ui.Item(form, "LiveVideoCamera_1")).Checked);
                 Assert.NotNull(Camera(form, "Cam A"));
+
+                // Cam B is unplugged: it is reported, its entry stays unchecked and the next
+                // click tries it again.
+                Environment.SetEnvironmentVariable("RENVOLIN_CAMERAS", "Cam A=320x240");
+                for (int attempt = 0; attempt < 2; attempt++)
+                {
+                    var shown = Ui.Dialogs(() => Ui.Click(form, "LiveVideoCamera_1"), Ui.Answer(DialogResult.OK));
+                    Assert.Equal(MainForm.cResMgr.GetString("rLiveVideoWinCameraConnectMsgBoxErrorTitle"), shown.Single().Split(':')[0]);
+                    Assert.False(((ToolStripMenuItem)Ui.Item(form, "LiveVideoCamera_1")).Checked);
+                }
             }
         }
 
@@ -103,6 +113,14 @@ namespace RenvoLin.Tests
                     Stubs.MotionJpegAvi avi = Stubs.MotionJpegAvi.Read(Path.Combine(videos, "LiveVideo0001.avi"));
                     Assert.Equal(320, avi.Width);
                     Assert.InRange(avi.Frames.Count, 5, 15);
+
+                    // With no camera open, recording can not start: it is reported and the
+                    // button and status are as before.
+                    Ui.Click(form, "LiveVideoCamera_0");
+                    shown = Ui.Dialogs(() => Ui.Click(form, "liveVideoRecordMovieToolStripButton"), Ui.Answer(DialogResult.OK));
+                    Assert.Equal(MainForm.cResMgr.GetString("rAVMainFrmVideoCaptureMsgBoxTitle"), shown.Single().Split(':')[0]);
+                    Assert.False(record.Checked);
+                    Assert.Equal("", ((ToolStripStatusLabel)Ui.Item(form, "toolStripStatusLabel3")).Text);
                 }
             }
             finally

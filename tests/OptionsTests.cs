@@ -44,6 +44,20 @@ namespace RenvoLin.Tests
             File.WriteAllText(text, "no picture");
             // The Backgrounds folder beside the program: under the test host, beside the host.
             string folder = Path.Combine(Application.StartupPath, "Backgrounds");
+
+            // With no such folder the list is empty, and Browse still picks a picture.
+            string blue = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Backgrounds", "Blue.jpg");
+            MainForm.InitialBackgroundDir = null;
+            using (MainForm form = Ui.Start("Cam A=320x240"))
+            {
+                Options(form, "optionsToolStripMenuItem", dialog =>
+                {
+                    Page(dialog, 1);
+                    Ui.Dialogs(() => Ui.Find<Button>(dialog, "buttonBackgroundBrowse").PerformClick(), Ui.Answer(DialogResult.OK), Ui.ChooseFile(blue));
+                    Assert.Equal(blue, Ui.Find<PictureBox>(dialog, "BackgroundsPictureBox").ImageLocation);
+                });
+            }
+
             Directory.CreateDirectory(folder);
             try
             {

@@ -95,7 +95,7 @@ namespace RenvoLin
 		/// Full paths of the .jpg files found in the Backgrounds folder, in list box order, so list
 		/// index i maps to element i.
 		/// </summary>
-		private string[]			m_sBGFileList = null;
+		private string[]			m_sBGFileList = new string[0];
 
         /// <summary>
         /// Each page is populated only once per dialog instance, and these flags are never reset,

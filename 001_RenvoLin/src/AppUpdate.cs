@@ -19,8 +19,7 @@ namespace RenvoLin
 		}
 
 		/// <summary>
-		/// Both paths return false, so the result never tells a caller whether the updater was
-		/// started.
+		/// Returns true when the updater was started, false when its file is missing.
 		/// </summary>
 		public Boolean CheckForUpdates() {
 			Boolean bRslt = false;
@@ -34,6 +33,7 @@ namespace RenvoLin
 				Process pProcess = new Process();
 				pProcess.StartInfo = new ProcessStartInfo(sExeFile);
 				pProcess.Start();
+				pProcess.Dispose();
 				string s = System.Windows.Forms.Application.ProductVersion;
 				string[] aVersionArray = s.Split('.');
 				string sVer = "Version:  " + System.Windows.Forms.Application.ProductVersion;
@@ -41,7 +41,7 @@ namespace RenvoLin
 					sVer += "\n\tsVersionArray[" + i +"] = " + aVersionArray[i];
 				}
 				MessageBox.Show(sVer);
-				bRslt = false;
+				bRslt = true;
 			}
 			return bRslt;
 		}

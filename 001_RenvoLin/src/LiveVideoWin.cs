@@ -256,7 +256,7 @@ namespace RenvoLin
 			this.meSizeMode = eSizeMode;
 
 			this.Visible = false;
-			this.ClientSize = new Size(this.mnVideoHeight * 2, this.mnVideoWidth * 2);
+			this.ClientSize = new Size(this.mnVideoWidth * 2, this.mnVideoHeight * 2);
 
 			this.axltmmCaptureCtrl2.VideoWindowSizeMode = this.meSizeMode;
 
@@ -344,6 +344,8 @@ namespace RenvoLin
 			    // Adds the crop processor at position 0 of the selected list, then fetches it back
 			    // as a typed object so its bounds can be set.
 			    int nEnum = GetVideoProcessorEnum("LEAD Video Crop Filter");
+			    if (nEnum < 0)
+			        return;
 			    this.axltmmCaptureCtrl2.SelectedVideoProcessors.Add(this.axltmmCaptureCtrl2.VideoProcessors.Item(nEnum), 0);
 
 			    this.m_LMVCrop = (LMVCropLib.LMVCrop) this.axltmmCaptureCtrl2.GetSubObject(ltmmCapture_Object_SelVideoProcessor);
@@ -375,7 +377,7 @@ namespace RenvoLin
 				sVideoProcessorNames  = sVideoProcessorNames + "\t" + ((LTMMLib.IltmmProcessor)this.axltmmCaptureCtrl2.VideoProcessors.Item(nVPIndex)).FriendlyName + "\n";
 			}
 
-		    MessageBox.Show("Video Processors: \n" + sVideoProcessorNames);
+		    Trace.WriteLine("LiveVideoWin.cs: [SetLiveVideoZoom]  Video Processors: \n" + sVideoProcessorNames, "Informational");
 
 			return;
 		}
@@ -661,10 +663,10 @@ namespace RenvoLin
 			switch(eSizeMode)
 			{
 				case LTMMLib.ltmmSizeMode.ltmmSizeMode_25:
-					percent = 50;
+					percent = 25;
 					break;
 				case LTMMLib.ltmmSizeMode.ltmmSizeMode_50:
-					percent = 75;
+					percent = 50;
 					break;
 				case LTMMLib.ltmmSizeMode.ltmmSizeMode_100:
 					percent = 100;
@@ -716,8 +718,12 @@ namespace RenvoLin
 				}
 
 				this.axltmmCaptureCtrl2.StartCapture(ltmmCapture_Mode_Still);
-				int local_handleDIB = this.axltmmCaptureCtrl2.GetStillDIB(1000);
-				this.axltmmCaptureCtrl2.StopCapture();
+				int local_handleDIB;
+				try {
+					local_handleDIB = this.axltmmCaptureCtrl2.GetStillDIB(1000);
+				} finally {
+					this.axltmmCaptureCtrl2.StopCapture();
+				}
 
 				if (local_handleDIB == 0)
 				{

@@ -207,8 +207,6 @@ namespace RenvoLin
 
         private void fileSendToolStripMenuItem_Click(object sender, System.EventArgs e)
         {
-			CheckBackSoonMessage();
-			
 			FileSendImage();
 		}
 
@@ -260,7 +258,14 @@ namespace RenvoLin
 		    bool           blAllowed = true;
 			NewImageDlg    newImageDlg;
 
-			IsModified();
+			if (IsModified()) {
+				DialogResult saveResult = MessageBox.Show(string.Format(cResMgr.GetString("rAVMainMrmSaveModifiedMsgBox"), GetFileName()), 
+				                                          Application.ProductName, MessageBoxButtons.YesNoCancel, MessageBoxIcon.Warning);
+				if (saveResult == DialogResult.Yes) {
+					fileSaveToolStripMenuItem_Click(this, EventArgs.Empty);
+				}
+				blAllowed = saveResult != DialogResult.Cancel;
+			}
 
 			if (blAllowed) {
 			    newImageDlg = new NewImageDlg();
@@ -309,6 +314,9 @@ namespace RenvoLin
 			 	if (result == DialogResult.Cancel) {
 			 		return result;
 			 	} 
+			 	if (result == DialogResult.Yes) {
+			 		fileSaveToolStripMenuItem_Click(this, EventArgs.Empty);
+			 	}
 			}
 
 			LTRASTERDLGFILELib_D.LEADRasterDlgFile_D 	DlgFile     = new Stubs.RasterDlgFileStandIn();
@@ -554,6 +562,15 @@ namespace RenvoLin
 
         #region error handling help methods
 		private void CameraErrorHandler() {
+			// The recording did not start: the record button and status go back as they were.
+			captureVideoToolStripMenuItem.Checked           = false;
+			liveVideoRecordMovieToolStripButton.Text        = cResMgr.GetString("rAVMainFrmRecordMovieToolbarLabelLine1") + '\r' + '\n' + cResMgr.GetString("rAVMainFrmRecordMovieToolbarLabelLine2");
+			liveVideoRecordMovieToolStripButton.Checked     = false;
+			toolStripStatusLabel3.Font                      = cSaveFont;
+			toolStripStatusLabel3.ForeColor                 = cSaveTextColor;
+			toolStripStatusLabel3.Text                      = "";
+
+			MessageBox.Show(cResMgr.GetString("rAVMainFrmVideoCaptureError"), cResMgr.GetString("rAVMainFrmVideoCaptureMsgBoxTitle"), MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
  		}
  		
  		private string CreateUniqueFilename(AVMode eAVMode, string sDirectoryPathname, string sBaseName, string sDefaultExt) {
@@ -627,9 +644,12 @@ namespace RenvoLin
 				    informationWindow.Controls.Add(informationLabel);
 				    informationWindow.Show();
 
-				liveVideoWin.axltmmCaptureCtrl2.CopyTarget(sImageTarget, true);
-
-                    informationWindow.Hide();
+				try {
+					liveVideoWin.axltmmCaptureCtrl2.CopyTarget(sImageTarget, true);
+				} finally {
+                    informationWindow.Dispose();
+                    informationLabel.Font.Dispose();
+				}
  		} catch {
 			MessageBox.Show(cResMgr.GetString("rAVMainFrmSaveMovieMsgBoxError"), 
 			                cResMgr.GetString("rAVMainFrmSaveMovieMsgBoxErrorTitle"), MessageBoxButtons.OK, MessageBoxIcon.Error /* vbExclamation */);
@@ -688,8 +708,8 @@ namespace RenvoLin
 						                Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Warning);
 					} else {
 						Trace.WriteLine("RenvoLin.cs: [LiveVideoCaptureFrame]  Image successfully set from DIB!", "Informational");
+						SetModifiedFlag();
 					}
-					SetModifiedFlag();
 				}
 				} catch ( Exception e ) {
 					MessageBox.Show(cResMgr.GetString("rError") + ": " + e.Message);

@@ -305,8 +305,7 @@ namespace RenvoLin
             // class AppUpdate
             AppUpdate cCheckForUpdates = new AppUpdate();
 
-            // True means an update was found; false covers both no update and the user cancelling,
-            // as the trace message below says.
+            // True means the updater was started; false means it could not be found.
             bRetVal = cCheckForUpdates.CheckForUpdates();
 
             // Automatically close applet if there is an application update available.

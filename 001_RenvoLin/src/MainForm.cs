@@ -46,9 +46,11 @@ namespace RenvoLin
 
             if (mnCameraDeviceCount != 0)
             {
-                StartVideoDevice(0, cameraLiveVideoMenuItem[0]);
-                cameraLiveVideoMenuItem[0].Checked = true;
-                m_nActiveLiveVideoWin = 0;
+                if (StartVideoDevice(0, cameraLiveVideoMenuItem[0]))
+                {
+                    cameraLiveVideoMenuItem[0].Checked = true;
+                    m_nActiveLiveVideoWin = 0;
+                }
                 StartupMode = false;
             }
             else
@@ -466,7 +468,7 @@ namespace RenvoLin
                     break;
 
                 case AVMode.AVMoviePlayer:                    
-                    if (m_cMoviePlayerWin.IsMoviePlayerWinActive()) bIsWindowOpen = true;                  
+                    if (m_cMoviePlayerWin != null && m_cMoviePlayerWin.IsMoviePlayerWinActive()) bIsWindowOpen = true;                  
                     break;
                 
                 case AVMode.AVUnknown:
@@ -642,6 +644,7 @@ namespace RenvoLin
 
             appOptionDialog.OptionsTabControl.SelectedIndex = (int)eToolsOption;
             DialogResult result = appOptionDialog.ShowDialog();
+            appOptionDialog.Dispose();
             this.Update();
 
         }//End SetToolsOptions
@@ -662,10 +665,11 @@ namespace RenvoLin
             // Toggle all input devices ...
             if (menuItemClicked.Checked == false)
             {
-                StartVideoDevice(nDeviceIndex, menuItemClicked);
-                
-                menuItemClicked.Checked = true;
-                toolStripStatusLabel2.Text = menuItemClicked.Text.Substring(5);
+                if (StartVideoDevice(nDeviceIndex, menuItemClicked))
+                {
+                    menuItemClicked.Checked = true;
+                    toolStripStatusLabel2.Text = menuItemClicked.Text.Substring(5);
+                }
             }
             else
             {
@@ -744,12 +748,20 @@ namespace RenvoLin
                 ((LiveVideoWin)(cLiveVideoWinArray[nDeviceIndex])).Location = new System.Drawing.Point(0, 0);
                 tabPageLiveVideo.Controls.Add((LiveVideoWin)(cLiveVideoWinArray[nDeviceIndex]));
                 ((LiveVideoWin)(cLiveVideoWinArray[nDeviceIndex])).Show();  
+
+                // A camera that could not be connected has closed its window, and the slot is
+                // empty again.
+                if (cLiveVideoWinArray[nDeviceIndex] == null)
+                {
+                    return (false);
+                }
                 m_nActiveLiveVideoWin = nDeviceIndex;
   
                 return (true);
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(cResMgr.GetString("rError") + ": " + ex.Message);
                 return (false);
             }
 

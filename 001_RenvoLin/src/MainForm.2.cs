@@ -532,6 +532,10 @@ namespace RenvoLin
             
 			try {
 				Trace.WriteLine("RenvoLin.cs: [RecordMovie]  Before axltmmCaptureCtrl2.StartCapture", "Informational");
+
+				// The record button and status change only once the recording has started.
+                LiveVideoWin liveVideoWin = (LiveVideoWin) cLiveVideoWinArray[m_nActiveLiveVideoWin];
+	            liveVideoWin.axltmmCaptureCtrl2.StartCapture(0);
 		
 				captureVideoToolStripMenuItem.Checked           = true;
 				liveVideoRecordMovieToolStripButton.Text        = cResMgr.GetString("rRecording") + '\r' + '\n' + cResMgr.GetString("rAVMainFrmRecordMovieToolbarLabelLine2");
@@ -542,9 +546,6 @@ namespace RenvoLin
 				cSaveFont                                       = toolStripStatusLabel3.Font;
 				toolStripStatusLabel3.Font                      = new System.Drawing.Font("Tahoma", 8F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point);
 				toolStripStatusLabel3.Text                      = " " + cResMgr.GetString("rRecording");
-				
-                LiveVideoWin liveVideoWin = (LiveVideoWin) cLiveVideoWinArray[m_nActiveLiveVideoWin];
-	            liveVideoWin.axltmmCaptureCtrl2.StartCapture(0);
 		  
 			} catch {
 				CameraErrorHandler();
@@ -562,14 +563,6 @@ namespace RenvoLin
 
         #region error handling help methods
 		private void CameraErrorHandler() {
-			// The recording did not start: the record button and status go back as they were.
-			captureVideoToolStripMenuItem.Checked           = false;
-			liveVideoRecordMovieToolStripButton.Text        = cResMgr.GetString("rAVMainFrmRecordMovieToolbarLabelLine1") + '\r' + '\n' + cResMgr.GetString("rAVMainFrmRecordMovieToolbarLabelLine2");
-			liveVideoRecordMovieToolStripButton.Checked     = false;
-			toolStripStatusLabel3.Font                      = cSaveFont;
-			toolStripStatusLabel3.ForeColor                 = cSaveTextColor;
-			toolStripStatusLabel3.Text                      = "";
-
 			MessageBox.Show(cResMgr.GetString("rAVMainFrmVideoCaptureError"), cResMgr.GetString("rAVMainFrmVideoCaptureMsgBoxTitle"), MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
  		}
  		

@@ -2,828 +2,816 @@ namespace GarvoLix
 {
     using System;
     using System.ComponentModel;
-    using Microsoft.Win32;
-    using System.Runtime.InteropServices;
     using System.Drawing;
     using System.Windows.Forms;
-    using TalsaZa;
-    
+    using System.Runtime.InteropServices;
 
-    public partial class DraneNex : System.Windows.Forms.AxHost
+    [DefaultEvent("PaintEvent"), DesignTimeVisible(true), AxHost.ClsidAttribute("{00140000-b1ba-11ce-abc6-f5b2e79d9e3f}")]
+    public partial class DraneNex : AxHost
     {
-        [
-        DispId(106),
-        
-        DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)
-        ]
-        public virtual bool AnnPasteReady 
+        private TalsaZa._DLead ocx = null;
+        private DraneNexEventMulticaster eventMulticaster = null;
+        private AxHost.ConnectionPointCookie cookie = null;
+        private System.EventHandler OnClickEvent = null;
+        private System.EventHandler OnDblClickEvent = null;
+        private _DLeadEvents_KeyDownEventHandler OnKeyDownEvent = null;
+        private _DLeadEvents_KeyPressEventHandler OnKeyPressEvent = null;
+        private _DLeadEvents_KeyUpEventHandler OnKeyUpEvent = null;
+        private _DLeadEvents_MouseDownEventHandler OnMouseDownEvent = null;
+        private _DLeadEvents_MouseMoveEventHandler OnMouseMoveEvent = null;
+        private _DLeadEvents_MouseUpEventHandler OnMouseUpEvent = null;
+        private _DLeadEvents_ReadyStateChangeEventHandler OnReadyStateChange = null;
+        private System.EventHandler OnPaintEvent = null;
+        private System.EventHandler OnResizeEvent = null;
+        private System.EventHandler OnScroll = null;
+        private _DLeadEvents_ProgressStatusEventHandler OnProgressStatus = null;
+        private System.EventHandler OnChange = null;
+        private System.EventHandler OnRgnChange = null;
+        private _DLeadEvents_AnnCreateEventHandler OnAnnCreateEvent = null;
+        private _DLeadEvents_AnnDestroyEventHandler OnAnnDestroyEvent = null;
+        private _DLeadEvents_AnnClickedEventHandler OnAnnClicked = null;
+        private _DLeadEvents_AnnDrawnEventHandler OnAnnDrawn = null;
+        private System.EventHandler OnLoadInfo = null;
+        private _DLeadEvents_AnnChangeEventHandler OnAnnChange = null;
+        private System.EventHandler OnFilePage = null;
+        private _DLeadEvents_AnimateEventHandler OnAnimate = null;
+        private System.EventHandler OnRubberBand = null;
+        private _DLeadEvents_AnnSelectEventHandler OnAnnSelect = null;
+        private _DLeadEvents_PaintNotificationEventHandler OnPaintNotification = null;
+        private _DLeadEvents_AnnLockedEventHandler OnAnnLocked = null;
+        private _DLeadEvents_AnnUnlockedEventHandler OnAnnUnlocked = null;
+        private _DLeadEvents_AnnHyperlinkEventHandler OnAnnHyperlink = null;
+        private _DLeadEvents_AnnHyperlinkMenuEventHandler OnAnnHyperlinkMenu = null;
+        private _DLeadEvents_ZoomInDoneEventHandler OnZoomInDone = null;
+        private _DLeadEvents_PanWinEventHandler OnPanWin = null;
+        private _DLeadEvents_OLEDropFileEventHandler OnOLEDropFile = null;
+        private _DLeadEvents_AnnEnumerateEventHandler OnAnnEnumerateEvent = null;
+        private _DLeadEvents_AnnToolCheckedEventHandler OnAnnToolChecked = null;
+        private System.EventHandler OnAnnToolDestroy = null;
+        private _DLeadEvents_AnnMouseDownEventHandler OnAnnMouseDown = null;
+        private _DLeadEvents_AnnMouseMoveEventHandler OnAnnMouseMove = null;
+        private _DLeadEvents_AnnMouseUpEventHandler OnAnnMouseUp = null;
+        private _DLeadEvents_AnnMenuEventHandler OnAnnMenu = null;
+        private _DLeadEvents_SmoothEventEventHandler OnSmoothEvent = null;
+        private _DLeadEvents_LineRemoveEventEventHandler OnLineRemoveEvent = null;
+        private _DLeadEvents_BorderRemoveEventEventHandler OnBorderRemoveEvent = null;
+        private _DLeadEvents_InvertedTextEventEventHandler OnInvertedTextEvent = null;
+        private _DLeadEvents_DotRemoveEventEventHandler OnDotRemoveEvent = null;
+        private _DLeadEvents_HolePunchRemoveEventEventHandler OnHolePunchRemoveEvent = null;
+        private _DLeadEvents_AnnUserMenuEventHandler OnAnnUserMenu = null;
+        private _DLeadEvents_MagGlassEventHandler OnMagGlass = null;
+        private _DLeadEvents_CustomCompressedDataEventHandler OnCustomCompressedData = null;
+        private _DLeadEvents_CustomUnCompressedDataEventHandler OnCustomUnCompressedData = null;
+        private _DLeadEvents_TransformMarkerEventHandler OnTransformMarker = null;
+        private _DLeadEvents_SaveBufferEventHandler OnSaveBufferEvent = null;
+        private System.EventHandler OnMagGlassCursor = null;
+        private System.EventHandler OnFilePageLoaded = null;
+        private System.EventHandler OnBitmapDataPathClosed = null;
+        private _DLeadEvents_AnimationFrameEventHandler OnAnimationFrame = null;
+        private _DLeadEvents_MouseWheelEventHandler OnMouseWheelEvent = null;
+        private _DLeadEvents_OLEStartDragEventHandler OnOLEStartDrag = null;
+        private _DLeadEvents_OLECompleteDragEventHandler OnOLECompleteDrag = null;
+        private _DLeadEvents_OLEDragOverEventHandler OnOLEDragOver = null;
+        private _DLeadEvents_OLEGiveFeedbackEventHandler OnOLEGiveFeedback = null;
+
+        public DraneNex() : base("00140000-b1ba-11ce-abc6-f5b2e79d9e3f")
         {
-            get 
+            this.SetAboutBoxDelegate(new AxHost.AboutBoxDelegate(this.AboutBox));
+        }
+
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden), DispId(-500)]
+        public virtual bool CtlAutoSize
+        {
+            get
             {
-                if(ocx == null)
-                    throw new InvalidActiveXStateException("AnnPasteReady", ActiveXInvokeKind.PropertyGet);
-                return ocx.AnnPasteReady; 
+                if (this.ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("CtlAutoSize", AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.AutoSize;
             }
-            set 
+            set
             {
-                if(ocx == null)
-                    throw new InvalidActiveXStateException("AnnPasteReady", ActiveXInvokeKind.PropertySet);
-                ocx.AnnPasteReady = value; 
+                if (this.ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("CtlAutoSize", AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.ocx.AutoSize = value;
             }
         }
 
-        [
-        DispId(107),
-        
-        DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden),
-        
-        Browsable(false),
-        
-        System.Runtime.InteropServices.ComAliasName("System.Int32")
-        ]
-        public virtual int AnnContainer 
+        [DispId(-525), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public virtual int ReadyState
         {
-            get 
+            get
             {
-                if(ocx == null)
-                    throw new InvalidActiveXStateException("AnnContainer", ActiveXInvokeKind.PropertyGet);
-                return ocx.AnnContainer; 
+                if (this.ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("ReadyState", AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.ReadyState;
             }
-            set 
+            set
             {
-                if(ocx == null)
-                    throw new InvalidActiveXStateException("AnnContainer", ActiveXInvokeKind.PropertySet);
-                ocx.AnnContainer = value; 
+                if (this.ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("ReadyState", AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.ocx.ReadyState = value;
             }
         }
 
-        [
-        DispId(108),
-        
-        DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)
-        ]
-        public virtual short LoadInfoFormat 
+        [DispId(-520), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public virtual short Appearance
         {
-            get 
+            get
             {
-                if(ocx == null)
-                    throw new InvalidActiveXStateException("LoadInfoFormat", ActiveXInvokeKind.PropertyGet);
-                return ocx.LoadInfoFormat; 
+                if (this.ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("Appearance", AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.Appearance;
             }
-            set 
+            set
             {
-                if(ocx == null)
-                    throw new InvalidActiveXStateException("LoadInfoFormat", ActiveXInvokeKind.PropertySet);
-                ocx.LoadInfoFormat = value; 
+                if (this.ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("Appearance", AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.ocx.Appearance = value;
             }
         }
 
-        [
-        DispId(109),
-        
-        DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)
-        ]
-        public virtual float LoadInfoWidth 
+        [Browsable(false), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden), DispId(-515), ComAliasName("System.Int32")]
+        public virtual int hWnd
         {
-            get 
+            get
             {
-                if(ocx == null)
-                    throw new InvalidActiveXStateException("LoadInfoWidth", ActiveXInvokeKind.PropertyGet);
-                return ocx.LoadInfoWidth; 
+                if (this.ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("hWnd", AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.hWnd;
             }
-            set 
+            set
             {
-                if(ocx == null)
-                    throw new InvalidActiveXStateException("LoadInfoWidth", ActiveXInvokeKind.PropertySet);
-                ocx.LoadInfoWidth = value; 
+                if (this.ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("hWnd", AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.ocx.hWnd = value;
             }
         }
 
-        [
-        DispId(110),
-        
-        DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)
-        ]
-        public virtual float LoadInfoHeight 
+        [DispId(-512), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden), ComAliasName("stdole.StdFont"), Browsable(true)]
+        public override Font Font
         {
-            get 
+            get
             {
-                if(ocx == null)
-                    throw new InvalidActiveXStateException("LoadInfoHeight", ActiveXInvokeKind.PropertyGet);
-                return ocx.LoadInfoHeight; 
+                if ((this.ocx != null) && base.PropsValid())
+                {
+                    return AxHost.GetFontFromIFont(this.ocx.Font);
+                }
+                return base.Font;
             }
-            set 
+            set
             {
-                if(ocx == null)
-                    throw new InvalidActiveXStateException("LoadInfoHeight", ActiveXInvokeKind.PropertySet);
-                ocx.LoadInfoHeight = value; 
+                base.Font = value;
+                if (this.ocx != null)
+                {
+                    this.ocx.Font = (stdole.StdFont) AxHost.GetIFontFromFont(value);
+                }
             }
         }
 
-        [
-        DispId(111),
-        
-        DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)
-        ]
-        public virtual short LoadInfoBits 
+        [DispId(-514), Browsable(true), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public override bool Enabled
         {
-            get 
+            get
             {
-                if(ocx == null)
-                    throw new InvalidActiveXStateException("LoadInfoBits", ActiveXInvokeKind.PropertyGet);
-                return ocx.LoadInfoBits; 
+                if ((this.ocx != null) && base.PropsValid())
+                {
+                    return this.ocx.Enabled;
+                }
+                return base.Enabled;
             }
-            set 
+            set
             {
-                if(ocx == null)
-                    throw new InvalidActiveXStateException("LoadInfoBits", ActiveXInvokeKind.PropertySet);
-                ocx.LoadInfoBits = value; 
+                base.Enabled = value;
+                if (this.ocx != null)
+                {
+                    this.ocx.Enabled = value;
+                }
             }
         }
 
-        [
-        DispId(112),
-        
-        DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)
-        ]
-        public virtual short LoadInfoXRes 
+        [DispId(-504), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public virtual short BorderStyle
         {
-            get 
+            get
             {
-                if(ocx == null)
-                    throw new InvalidActiveXStateException("LoadInfoXRes", ActiveXInvokeKind.PropertyGet);
-                return ocx.LoadInfoXRes; 
+                if (this.ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("BorderStyle", AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.BorderStyle;
             }
-            set 
+            set
             {
-                if(ocx == null)
-                    throw new InvalidActiveXStateException("LoadInfoXRes", ActiveXInvokeKind.PropertySet);
-                ocx.LoadInfoXRes = value; 
+                if (this.ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("BorderStyle", AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.ocx.BorderStyle = value;
             }
         }
 
-        [
-        DispId(113),
-        
-        DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)
-        ]
-        public virtual short LoadInfoYRes 
+        [Browsable(true), DispId(-501), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden), ComAliasName("System.UInt32")]
+        public override Color BackColor
         {
-            get 
+            get
             {
-                if(ocx == null)
-                    throw new InvalidActiveXStateException("LoadInfoYRes", ActiveXInvokeKind.PropertyGet);
-                return ocx.LoadInfoYRes; 
+                if ((this.ocx != null) && base.PropsValid())
+                {
+                    return AxHost.GetColorFromOleColor(this.ocx.BackColor);
+                }
+                return base.BackColor;
             }
-            set 
+            set
             {
-                if(ocx == null)
-                    throw new InvalidActiveXStateException("LoadInfoYRes", ActiveXInvokeKind.PropertySet);
-                ocx.LoadInfoYRes = value; 
+                base.BackColor = value;
+                if (this.ocx != null)
+                {
+                    this.ocx.BackColor = AxHost.GetOleColorFromColor(value);
+                }
             }
         }
 
-        [
-        DispId(114),
-        
-        DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)
-        ]
-        public virtual int LoadInfoOffset 
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden), ComAliasName("System.Int32"), DispId(1), Browsable(false)]
+        public virtual int Bitmap
         {
-            get 
+            get
             {
-                if(ocx == null)
-                    throw new InvalidActiveXStateException("LoadInfoOffset", ActiveXInvokeKind.PropertyGet);
-                return ocx.LoadInfoOffset; 
+                if (this.ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("Bitmap", AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.Bitmap;
             }
-            set 
+            set
             {
-                if(ocx == null)
-                    throw new InvalidActiveXStateException("LoadInfoOffset", ActiveXInvokeKind.PropertySet);
-                ocx.LoadInfoOffset = value; 
+                if (this.ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("Bitmap", AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.ocx.Bitmap = value;
             }
         }
 
-        [
-        DispId(115),
-        
-        DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)
-        ]
-        public virtual int LoadInfoFlags 
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden), DispId(2)]
+        public virtual bool AutoRepaint
         {
-            get 
+            get
             {
-                if(ocx == null)
-                    throw new InvalidActiveXStateException("LoadInfoFlags", ActiveXInvokeKind.PropertyGet);
-                return ocx.LoadInfoFlags; 
+                if (this.ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("AutoRepaint", AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.AutoRepaint;
             }
-            set 
+            set
             {
-                if(ocx == null)
-                    throw new InvalidActiveXStateException("LoadInfoFlags", ActiveXInvokeKind.PropertySet);
-                ocx.LoadInfoFlags = value; 
+                if (this.ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("AutoRepaint", AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.ocx.AutoRepaint = value;
             }
         }
 
-        [
-        DispId(116),
-        
-        DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden),
-        
-        Browsable(false),
-        
-        System.Runtime.InteropServices.ComAliasName("System.Int32")
-        ]
-        public virtual int AnnAutomation 
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden), DispId(3)]
+        public virtual short PaintEffect
         {
-            get 
+            get
             {
-                if(ocx == null)
-                    throw new InvalidActiveXStateException("AnnAutomation", ActiveXInvokeKind.PropertyGet);
-                return ocx.AnnAutomation; 
+                if (this.ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("PaintEffect", AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.PaintEffect;
             }
-            set 
+            set
             {
-                if(ocx == null)
-                    throw new InvalidActiveXStateException("AnnAutomation", ActiveXInvokeKind.PropertySet);
-                ocx.AnnAutomation = value; 
+                if (this.ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("PaintEffect", AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.ocx.PaintEffect = value;
             }
         }
 
-        [
-        DispId(117),
-        
-        DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)
-        ]
-        public virtual short ProgressivePasses 
+        [DispId(4), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public virtual bool BackErase
         {
-            get 
+            get
             {
-                if(ocx == null)
-                    throw new InvalidActiveXStateException("ProgressivePasses", ActiveXInvokeKind.PropertyGet);
-                return ocx.ProgressivePasses; 
+                if (this.ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("BackErase", AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.BackErase;
             }
-            set 
+            set
             {
-                if(ocx == null)
-                    throw new InvalidActiveXStateException("ProgressivePasses", ActiveXInvokeKind.PropertySet);
-                ocx.ProgressivePasses = value; 
+                if (this.ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("BackErase", AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.ocx.BackErase = value;
             }
         }
 
-        [
-        DispId(118),
-        
-        DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)
-        ]
-        public virtual short BitmapListIndex 
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden), DispId(5)]
+        public virtual bool AutoScroll
         {
-            get 
+            get
             {
-                if(ocx == null)
-                    throw new InvalidActiveXStateException("BitmapListIndex", ActiveXInvokeKind.PropertyGet);
-                return ocx.BitmapListIndex; 
+                if (this.ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("AutoScroll", AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.AutoScroll;
             }
-            set 
+            set
             {
-                if(ocx == null)
-                    throw new InvalidActiveXStateException("BitmapListIndex", ActiveXInvokeKind.PropertySet);
-                ocx.BitmapListIndex = value; 
+                if (this.ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("AutoScroll", AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.ocx.AutoScroll = value;
             }
         }
 
-        [
-        DispId(119),
-        
-        DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)
-        ]
-        public virtual short BitmapListCount 
+        [DispId(6), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public virtual short PaintDither
         {
-            get 
+            get
             {
-                if(ocx == null)
-                    throw new InvalidActiveXStateException("BitmapListCount", ActiveXInvokeKind.PropertyGet);
-                return ocx.BitmapListCount; 
+                if (this.ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("PaintDither", AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.PaintDither;
             }
-            set 
+            set
             {
-                if(ocx == null)
-                    throw new InvalidActiveXStateException("BitmapListCount", ActiveXInvokeKind.PropertySet);
-                ocx.BitmapListCount = value; 
+                if (this.ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("PaintDither", AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.ocx.PaintDither = value;
             }
         }
 
-        [
-        DispId(120),
-        
-        DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)
-        ]
-        public virtual bool AnimationEnable 
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden), DispId(7)]
+        public virtual bool EnableProgressEvent
         {
-            get 
+            get
             {
-                if(ocx == null)
-                    throw new InvalidActiveXStateException("AnimationEnable", ActiveXInvokeKind.PropertyGet);
-                return ocx.AnimationEnable; 
+                if (this.ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("EnableProgressEvent", AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.EnableProgressEvent;
             }
-            set 
+            set
             {
-                if(ocx == null)
-                    throw new InvalidActiveXStateException("AnimationEnable", ActiveXInvokeKind.PropertySet);
-                ocx.AnimationEnable = value; 
+                if (this.ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("EnableProgressEvent", AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.ocx.EnableProgressEvent = value;
             }
         }
 
-        [
-        DispId(121),
-        
-        DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)
-        ]
-        public virtual float BitmapLeft 
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden), DispId(8)]
+        public virtual short BitonalScaling
         {
-            get 
+            get
             {
-                if(ocx == null)
-                    throw new InvalidActiveXStateException("BitmapLeft", ActiveXInvokeKind.PropertyGet);
-                return ocx.BitmapLeft; 
+                if (this.ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("BitonalScaling", AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.BitonalScaling;
             }
-            set 
+            set
             {
-                if(ocx == null)
-                    throw new InvalidActiveXStateException("BitmapLeft", ActiveXInvokeKind.PropertySet);
-                ocx.BitmapLeft = value; 
+                if (this.ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("BitonalScaling", AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.ocx.BitonalScaling = value;
             }
         }
 
-        [
-        DispId(122),
-        
-        DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)
-        ]
-        public virtual float BitmapTop 
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden), DispId(9)]
+        public virtual bool PaintWhileLoad
         {
-            get 
+            get
             {
-                if(ocx == null)
-                    throw new InvalidActiveXStateException("BitmapTop", ActiveXInvokeKind.PropertyGet);
-                return ocx.BitmapTop; 
+                if (this.ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("PaintWhileLoad", AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.PaintWhileLoad;
             }
-            set 
+            set
             {
-                if(ocx == null)
-                    throw new InvalidActiveXStateException("BitmapTop", ActiveXInvokeKind.PropertySet);
-                ocx.BitmapTop = value; 
+                if (this.ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("PaintWhileLoad", AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.ocx.PaintWhileLoad = value;
             }
         }
 
-        [
-        DispId(123),
-        
-        DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)
-        ]
-        public virtual int BitmapDelay 
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden), DispId(10)]
+        public virtual float BitmapWidth
         {
-            get 
+            get
             {
-                if(ocx == null)
-                    throw new InvalidActiveXStateException("BitmapDelay", ActiveXInvokeKind.PropertyGet);
-                return ocx.BitmapDelay; 
+                if (this.ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("BitmapWidth", AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.BitmapWidth;
             }
-            set 
+            set
             {
-                if(ocx == null)
-                    throw new InvalidActiveXStateException("BitmapDelay", ActiveXInvokeKind.PropertySet);
-                ocx.BitmapDelay = value; 
+                if (this.ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("BitmapWidth", AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.ocx.BitmapWidth = value;
             }
         }
 
-        [
-        DispId(124),
-        
-        DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)
-        ]
-        public virtual float AnimationWidth 
+        [DispId(11), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public virtual float BitmapHeight
         {
-            get 
+            get
             {
-                if(ocx == null)
-                    throw new InvalidActiveXStateException("AnimationWidth", ActiveXInvokeKind.PropertyGet);
-                return ocx.AnimationWidth; 
+                if (this.ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("BitmapHeight", AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.BitmapHeight;
             }
-            set 
+            set
             {
-                if(ocx == null)
-                    throw new InvalidActiveXStateException("AnimationWidth", ActiveXInvokeKind.PropertySet);
-                ocx.AnimationWidth = value; 
+                if (this.ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("BitmapHeight", AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.ocx.BitmapHeight = value;
             }
         }
 
-        [
-        DispId(125),
-        
-        DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)
-        ]
-        public virtual float AnimationHeight 
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden), DispId(12)]
+        public virtual short BitmapBits
         {
-            get 
+            get
             {
-                if(ocx == null)
-                    throw new InvalidActiveXStateException("AnimationHeight", ActiveXInvokeKind.PropertyGet);
-                return ocx.AnimationHeight; 
+                if (this.ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("BitmapBits", AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.BitmapBits;
             }
-            set 
+            set
             {
-                if(ocx == null)
-                    throw new InvalidActiveXStateException("AnimationHeight", ActiveXInvokeKind.PropertySet);
-                ocx.AnimationHeight = value; 
+                if (this.ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("BitmapBits", AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.ocx.BitmapBits = value;
             }
         }
 
-        [
-        DispId(126),
-        
-        DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden),
-        
-        System.Runtime.InteropServices.ComAliasName("System.UInt32")
-        ]
-        public virtual System.Drawing.Color AnimationBackColor 
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden), DispId(13)]
+        public virtual short VersionLevel
         {
-            get 
+            get
             {
-                if(ocx == null)
-                    throw new InvalidActiveXStateException("AnimationBackColor", ActiveXInvokeKind.PropertyGet);
-                return System.Windows.Forms.AxHost.GetColorFromOleColor(ocx.AnimationBackColor); 
+                if (this.ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("VersionLevel", AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.VersionLevel;
             }
-            set 
+            set
             {
-                if(ocx == null)
-                    throw new InvalidActiveXStateException("AnimationBackColor", ActiveXInvokeKind.PropertySet);
-                ocx.AnimationBackColor = System.Windows.Forms.AxHost.GetOleColorFromColor(value); 
+                if (this.ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("VersionLevel", AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.ocx.VersionLevel = value;
             }
         }
 
-        [
-        DispId(127),
-        
-        DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)
-        ]
-        public virtual short AnimationBitsPerPixel 
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden), DispId(14)]
+        public virtual short VersionMajor
         {
-            get 
+            get
             {
-                if(ocx == null)
-                    throw new InvalidActiveXStateException("AnimationBitsPerPixel", ActiveXInvokeKind.PropertyGet);
-                return ocx.AnimationBitsPerPixel; 
+                if (this.ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("VersionMajor", AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.VersionMajor;
             }
-            set 
+            set
             {
-                if(ocx == null)
-                    throw new InvalidActiveXStateException("AnimationBitsPerPixel", ActiveXInvokeKind.PropertySet);
-                ocx.AnimationBitsPerPixel = value; 
+                if (this.ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("VersionMajor", AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.ocx.VersionMajor = value;
             }
         }
 
-        [
-        DispId(128),
-        
-        DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)
-        ]
-        public virtual bool BitmapEnableTransparency 
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden), DispId(15)]
+        public virtual short VersionMinor
         {
-            get 
+            get
             {
-                if(ocx == null)
-                    throw new InvalidActiveXStateException("BitmapEnableTransparency", ActiveXInvokeKind.PropertyGet);
-                return ocx.BitmapEnableTransparency; 
+                if (this.ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("VersionMinor", AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.VersionMinor;
             }
-            set 
+            set
             {
-                if(ocx == null)
-                    throw new InvalidActiveXStateException("BitmapEnableTransparency", ActiveXInvokeKind.PropertySet);
-                ocx.BitmapEnableTransparency = value; 
+                if (this.ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("VersionMinor", AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.ocx.VersionMinor = value;
             }
         }
 
-        [
-        DispId(129),
-        
-        DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden),
-        
-        System.Runtime.InteropServices.ComAliasName("System.UInt32")
-        ]
-        public virtual System.Drawing.Color BitmapTransparentColor 
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden), DispId(0x10)]
+        public virtual string VersionProduct
         {
-            get 
+            get
             {
-                if(ocx == null)
-                    throw new InvalidActiveXStateException("BitmapTransparentColor", ActiveXInvokeKind.PropertyGet);
-                return System.Windows.Forms.AxHost.GetColorFromOleColor(ocx.BitmapTransparentColor); 
+                if (this.ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("VersionProduct", AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.VersionProduct;
             }
-            set 
+            set
             {
-                if(ocx == null)
-                    throw new InvalidActiveXStateException("BitmapTransparentColor", ActiveXInvokeKind.PropertySet);
-                ocx.BitmapTransparentColor = System.Windows.Forms.AxHost.GetOleColorFromColor(value); 
+                if (this.ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("VersionProduct", AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.ocx.VersionProduct = value;
             }
         }
 
-        [
-        DispId(130),
-        
-        DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)
-        ]
-        public virtual short BitmapDisposalMethod 
+        [DispId(0x11), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public virtual string VersionDate
         {
-            get 
+            get
             {
-                if(ocx == null)
-                    throw new InvalidActiveXStateException("BitmapDisposalMethod", ActiveXInvokeKind.PropertyGet);
-                return ocx.BitmapDisposalMethod; 
+                if (this.ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("VersionDate", AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.VersionDate;
             }
-            set 
+            set
             {
-                if(ocx == null)
-                    throw new InvalidActiveXStateException("BitmapDisposalMethod", ActiveXInvokeKind.PropertySet);
-                ocx.BitmapDisposalMethod = value; 
+                if (this.ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("VersionDate", AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.ocx.VersionDate = value;
             }
         }
 
-        [
-        DispId(131),
-        
-        DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden),
-        
-        Browsable(false),
-        
-        System.Runtime.InteropServices.ComAliasName("System.Int32")
-        ]
-        public virtual int BitmapList 
+        [DispId(0x12), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public virtual string VersionTime
         {
-            get 
+            get
             {
-                if(ocx == null)
-                    throw new InvalidActiveXStateException("BitmapList", ActiveXInvokeKind.PropertyGet);
-                return ocx.BitmapList; 
+                if (this.ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("VersionTime", AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.VersionTime;
             }
-            set 
+            set
             {
-                if(ocx == null)
-                    throw new InvalidActiveXStateException("BitmapList", ActiveXInvokeKind.PropertySet);
-                ocx.BitmapList = value; 
+                if (this.ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("VersionTime", AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.ocx.VersionTime = value;
             }
         }
 
-        [
-        DispId(132),
-        
-        DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)
-        ]
-        public virtual bool AnnAutoMenuEnable 
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden), DispId(0x13)]
+        public virtual short PaintPalette
         {
-            get 
+            get
             {
-                if(ocx == null)
-                    throw new InvalidActiveXStateException("AnnAutoMenuEnable", ActiveXInvokeKind.PropertyGet);
-                return ocx.AnnAutoMenuEnable; 
+                if (this.ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("PaintPalette", AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.PaintPalette;
             }
-            set 
+            set
             {
-                if(ocx == null)
-                    throw new InvalidActiveXStateException("AnnAutoMenuEnable", ActiveXInvokeKind.PropertySet);
-                ocx.AnnAutoMenuEnable = value; 
+                if (this.ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("PaintPalette", AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.ocx.PaintPalette = value;
             }
         }
 
-        [
-        DispId(133),
-        
-        DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)
-        ]
-        public virtual bool AutoAnimate 
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden), DispId(20)]
+        public virtual bool EnableMethodErrors
         {
-            get 
+            get
             {
-                if(ocx == null)
-                    throw new InvalidActiveXStateException("AutoAnimate", ActiveXInvokeKind.PropertyGet);
-                return ocx.AutoAnimate; 
+                if (this.ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("EnableMethodErrors", AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.EnableMethodErrors;
             }
-            set 
+            set
             {
-                if(ocx == null)
-                    throw new InvalidActiveXStateException("AutoAnimate", ActiveXInvokeKind.PropertySet);
-                ocx.AutoAnimate = value; 
+                if (this.ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("EnableMethodErrors", AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.ocx.EnableMethodErrors = value;
             }
         }
 
-        [
-        DispId(134),
-        
-        DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)
-        ]
-        public virtual bool AnimationLoop 
+        [DispId(0x15), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public virtual float DstLeft
         {
-            get 
+            get
             {
-                if(ocx == null)
-                    throw new InvalidActiveXStateException("AnimationLoop", ActiveXInvokeKind.PropertyGet);
-                return ocx.AnimationLoop; 
+                if (this.ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("DstLeft", AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.DstLeft;
             }
-            set 
+            set
             {
-                if(ocx == null)
-                    throw new InvalidActiveXStateException("AnimationLoop", ActiveXInvokeKind.PropertySet);
-                ocx.AnimationLoop = value; 
+                if (this.ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("DstLeft", AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.ocx.DstLeft = value;
             }
         }
 
-        [
-        DispId(135),
-        
-        DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)
-        ]
-        public virtual float InfoAnimationWidth 
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden), DispId(0x16)]
+        public virtual float DstTop
         {
-            get 
+            get
             {
-                if(ocx == null)
-                    throw new InvalidActiveXStateException("InfoAnimationWidth", ActiveXInvokeKind.PropertyGet);
-                return ocx.InfoAnimationWidth; 
+                if (this.ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("DstTop", AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.DstTop;
             }
-            set 
+            set
             {
-                if(ocx == null)
-                    throw new InvalidActiveXStateException("InfoAnimationWidth", ActiveXInvokeKind.PropertySet);
-                ocx.InfoAnimationWidth = value; 
+                if (this.ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("DstTop", AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.ocx.DstTop = value;
             }
         }
 
-        [
-        DispId(136),
-        
-        DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)
-        ]
-        public virtual float InfoAnimationHeight 
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden), DispId(0x17)]
+        public virtual float DstWidth
         {
-            get 
+            get
             {
-                if(ocx == null)
-                    throw new InvalidActiveXStateException("InfoAnimationHeight", ActiveXInvokeKind.PropertyGet);
-                return ocx.InfoAnimationHeight; 
+                if (this.ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("DstWidth", AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.DstWidth;
             }
-            set 
+            set
             {
-                if(ocx == null)
-                    throw new InvalidActiveXStateException("InfoAnimationHeight", ActiveXInvokeKind.PropertySet);
-                ocx.InfoAnimationHeight = value; 
+                if (this.ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("DstWidth", AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.ocx.DstWidth = value;
             }
         }
 
-        [
-        DispId(137),
-        
-        DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)
-        ]
-        public virtual bool InfoAnimation 
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden), DispId(0x18)]
+        public virtual float DstHeight
         {
-            get 
+            get
             {
-                if(ocx == null)
-                    throw new InvalidActiveXStateException("InfoAnimation", ActiveXInvokeKind.PropertyGet);
-                return ocx.InfoAnimation; 
+                if (this.ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("DstHeight", AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.DstHeight;
             }
-            set 
+            set
             {
-                if(ocx == null)
-                    throw new InvalidActiveXStateException("InfoAnimation", ActiveXInvokeKind.PropertySet);
-                ocx.InfoAnimation = value; 
+                if (this.ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("DstHeight", AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.ocx.DstHeight = value;
             }
         }
 
-        [
-        DispId(138),
-        
-        DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)
-        ]
-        public virtual string BitmapDataPath 
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden), DispId(0x19)]
+        public virtual float DstClipLeft
         {
-            get 
+            get
             {
-                if(ocx == null)
-                    throw new InvalidActiveXStateException("BitmapDataPath", ActiveXInvokeKind.PropertyGet);
-                return ocx.BitmapDataPath; 
+                if (this.ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("DstClipLeft", AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.DstClipLeft;
             }
-            set 
+            set
             {
-                if(ocx == null)
-                    throw new InvalidActiveXStateException("BitmapDataPath", ActiveXInvokeKind.PropertySet);
-                ocx.BitmapDataPath = value; 
+                if (this.ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("DstClipLeft", AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.ocx.DstClipLeft = value;
             }
         }
 
-        [
-        DispId(139),
-        
-        DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)
-        ]
-        public virtual short PaintSizeMode 
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden), DispId(0x1a)]
+        public virtual float DstClipTop
         {
-            get 
+            get
             {
-                if(ocx == null)
-                    throw new InvalidActiveXStateException("PaintSizeMode", ActiveXInvokeKind.PropertyGet);
-                return ocx.PaintSizeMode; 
+                if (this.ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("DstClipTop", AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.DstClipTop;
             }
-            set 
+            set
             {
-                if(ocx == null)
-                    throw new InvalidActiveXStateException("PaintSizeMode", ActiveXInvokeKind.PropertySet);
-                ocx.PaintSizeMode = value; 
+                if (this.ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("DstClipTop", AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.ocx.DstClipTop = value;
             }
         }
 
-        [
-        DispId(140),
-        
-        DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)
-        ]
-        public virtual float PaintZoomFactor 
+        [DispId(0x1b), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public virtual float DstClipWidth
         {
-            get 
+            get
             {
-                if(ocx == null)
-                    throw new InvalidActiveXStateException("PaintZoomFactor", ActiveXInvokeKind.PropertyGet);
-                return ocx.PaintZoomFactor; 
+                if (this.ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("DstClipWidth", AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.DstClipWidth;
             }
-            set 
+            set
             {
-                if(ocx == null)
-                    throw new InvalidActiveXStateException("PaintZoomFactor", ActiveXInvokeKind.PropertySet);
-                ocx.PaintZoomFactor = value; 
+                if (this.ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("DstClipWidth", AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.ocx.DstClipWidth = value;
             }
         }
-
-        [
-        DispId(141),
-        
-        DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)
-        ]
-        public virtual short AutoAnimationLoop 
-        {
-            get 
-            {
-                if(ocx == null)
-                    throw new InvalidActiveXStateException("AutoAnimationLoop", ActiveXInvokeKind.PropertyGet);
-                return ocx.AutoAnimationLoop; 
-            }
-            set 
-            {
-                if(ocx == null)
-                    throw new InvalidActiveXStateException("AutoAnimationLoop", ActiveXInvokeKind.PropertySet);
-                ocx.AutoAnimationLoop = value; 
-            }
-        }
-
-        [
-        DispId(142),
-        
-        DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)
-        ]
-        public virtual bool AnnAutoDrawEnable 
-        {
-            get 
-            {
-                if(ocx == null)
-                    throw new InvalidActiveXStateException("AnnAutoDrawEnable", ActiveXInvokeKind.PropertyGet);
-                return ocx.AnnAutoDrawEnable; 
-            }
-            set 
-            {
-                if(ocx == null)
-                    throw new InvalidActiveXStateException("AnnAutoDrawEnable", ActiveXInvokeKind.PropertySet);
-                ocx.AnnAutoDrawEnable = value; 
-            }
-        }
-
-        [
-        DispId(143),
-        
-        DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)
-        ]
-        public virtual short LoadResolutionCount 
-        {
-            get 
-            {
-                if(ocx == null)
-                    throw new InvalidActiveXStateException("LoadResolutionCount", ActiveXInvokeKind.PropertyGet);
-                return ocx.LoadResolutionCount; 
-            }
-            set 
-            {
-                if(ocx == null)
-                    throw new InvalidActiveXStateException("LoadResolutionCount", ActiveXInvokeKind.PropertySet);
-                ocx.LoadResolutionCount = value; 
-            }
-        }
-
     }
 }

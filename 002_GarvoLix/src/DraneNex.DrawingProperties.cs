@@ -3,7 +3,7 @@ namespace GarvoLix {
     
     public partial class DraneNex : System.Windows.Forms.AxHost {
 
-		#region Properties and Methods
+		#region Properties
 		
         [System.ComponentModel.DesignerSerializationVisibilityAttribute(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
         [System.Runtime.InteropServices.DispId(144)]

@@ -25,7 +25,7 @@ namespace AxSylaVo
 		// OCX implementing this control.
 		private SylaVo.ILanraRex ocx;
 		// Event source for this control.
-		private DraneNexToolBarEventMulticaster eventMulticaster;
+		private AxLanraRexEventMulticaster eventMulticaster;
 		// Connection Point Cookie object for event handler.
 		private System.Windows.Forms.AxHost.ConnectionPointCookie cookie;
 
@@ -261,7 +261,7 @@ namespace AxSylaVo
 		{
 			try
 			{
-				eventMulticaster = new DraneNexToolBarEventMulticaster(this);
+				eventMulticaster = new AxLanraRexEventMulticaster(this);
 				cookie = new System.Windows.Forms.AxHost.ConnectionPointCookie(ocx, eventMulticaster, typeof(SylaVo._LanraRexEvents));
 			}
 			catch(Exception ex)

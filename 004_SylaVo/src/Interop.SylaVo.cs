@@ -16,13 +16,13 @@ namespace SylaVo
         #region _LanraRexEvents Implementation
         public SylaVo._LanraRexEvents_ToolBarButtonEventHandler m_ToolBarButtonDelegate;
         public int m_dwCookie;
-        public void ToolBarButton (SylaVo.LTToolBarButton a, int b, int c)
+        public void ToolBarButton (SylaVo.LTToolBarButton Button, int nButtonID, int dwData)
         {
             if (m_ToolBarButtonDelegate != null)
                 m_ToolBarButtonDelegate(
-                    a, 
-                    b, 
-                    c);
+                    Button, 
+                    nButtonID, 
+                    dwData);
         }
         #endregion
         

@@ -10,7 +10,7 @@ using Microsoft.Win32;
 namespace AxSylaVo
 { 
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
-    public class DraneNexToolBarEventMulticaster : SylaVo._LanraRexEvents
+    public class AxLanraRexEventMulticaster : SylaVo._LanraRexEvents
     {
         
         /// <summary>
@@ -18,7 +18,7 @@ namespace AxSylaVo
         /// </summary>
         private AxLanraRex parent;
         
-        public DraneNexToolBarEventMulticaster(AxLanraRex parent)
+        public AxLanraRexEventMulticaster(AxLanraRex parent)
         {
             this.parent = parent;
         }

@@ -105,7 +105,7 @@ namespace RenvoLin
 		private const int ltmmVideoProcAmp_WhiteBalance           = 7;
 		private const int ltmmVideoProcAmp_BacklightCompensation  = 8;
 		private const int ltmmVideoProcAmp_Gain                   = 9;
-		private const int ltmmCapture_Mode_Still  = 6;
+		internal const int ltmmCapture_Mode_Still = 6;
 		private const int ltmmSource_VideoDevice  = 1;
 		private System.ComponentModel.IContainer components;
 
@@ -208,7 +208,7 @@ namespace RenvoLin
             this.ResizeEnd     += new EventHandler(LiveVideoWin_ResizeEnd);
             this.SizeChanged   += new EventHandler(LiveVideoWin_OnSizeChanged);
             this.MouseDown     += new MouseEventHandler(LiveVideoWin_OnMouseDown);
-			this.KeyPress      += new KeyPressEventHandler(LiveVideoWin_OnKeyDown);
+			this.KeyPress      += new KeyPressEventHandler(LiveVideoWin_OnKeyPress);
 		}
 
 		/// <summary>
@@ -217,8 +217,7 @@ namespace RenvoLin
 		/// </summary>
 		protected override void WndProc(ref System.Windows.Forms.Message message)
 		{
-			bool mbFullProcess = true;
-            bool mIgnoreMouseDown = this.mbMouseDown;
+			bool bFullProcess = true;
 
             switch(message.Msg)
             {
@@ -237,11 +236,11 @@ namespace RenvoLin
 	            Trace.WriteLine("LiveVideoWin.cs: [WndProc]  case WM_NCPAINT:", "Informational");
 	            break;
             default:
-	            mbFullProcess = true;
+	            bFullProcess = true;
 	            break;
             }
 
-			if (mbFullProcess == true)
+			if (bFullProcess == true)
 				base.WndProc(ref message);
 		}
 
@@ -357,13 +356,13 @@ namespace RenvoLin
 
 			// nZoom is a percentage. For a 640x480 frame at 200 the crop becomes 320x240, and Left
 			// = 160, Top = 120, Right = 480, Bottom = 360, which keeps the crop centred.
-			int newImageWidth = MulDiv(this.mnVideoWidth,  100, nZoom);
-			int newImageHeight = MulDiv(this.mnVideoHeight, 100, nZoom);
+			int nCropWidth = MulDiv(this.mnVideoWidth,  100, nZoom);
+			int nCropHeight = MulDiv(this.mnVideoHeight, 100, nZoom);
 
-			m_LMVCrop.Left   = (this.mnVideoWidth - newImageWidth) / 2;
-			m_LMVCrop.Top    = (this.mnVideoHeight - newImageHeight) / 2; ;
-			m_LMVCrop.Right  = m_LMVCrop.Left + newImageWidth;
-			m_LMVCrop.Bottom = m_LMVCrop.Top  + newImageHeight;
+			m_LMVCrop.Left   = (this.mnVideoWidth - nCropWidth) / 2;
+			m_LMVCrop.Top    = (this.mnVideoHeight - nCropHeight) / 2;
+			m_LMVCrop.Right  = m_LMVCrop.Left + nCropWidth;
+			m_LMVCrop.Bottom = m_LMVCrop.Top  + nCropHeight;
 
 			m_LMVCrop.Enabled = true;
 
@@ -433,11 +432,7 @@ namespace RenvoLin
 		/// </summary>
 		private void LiveVideoWin_Load(object sender, System.EventArgs e)
 		{
-			bool nRetCode = false;
-		
-			nRetCode = StartCamera();
-
-			if (nRetCode == false)
+			if (!StartCamera())
 			{
 				this.Close();
 				Trace.WriteLine("LiveVideoWin.cs: [LiveVideoWin_Load]  Exitting method.", "Informational");
@@ -527,9 +522,9 @@ namespace RenvoLin
 		/// stored handle and restores the stored size, a sizable border and topmost. Escape is
 		/// marked handled whether or not full-screen was active.
 		/// </summary>
-		private void LiveVideoWin_OnKeyDown(object sender, KeyPressEventArgs e)
+		private void LiveVideoWin_OnKeyPress(object sender, KeyPressEventArgs e)
 		{
-			if(e.KeyChar == 27)
+			if(e.KeyChar == (char)Keys.Escape)
 			{
 				if(isFullScreen)
 				{
@@ -568,10 +563,7 @@ namespace RenvoLin
 			Trace.WriteLine("LiveVideoWin.cs: [StartCamera]  Entering method ...", "Informational");
 			Trace.Flush();
 
-			bool bRetCode = false;
-			bRetCode = SelectCameraDevice((int)this.mcLiveVideoMenuItem.Tag);
-
-			return bRetCode;
+			return SelectCameraDevice((int)this.mcLiveVideoMenuItem.Tag);
 		}
 
 		/// <summary>
@@ -596,8 +588,8 @@ namespace RenvoLin
 				// come from the active device.
 				this.axltmmCaptureCtrl2.FrameDelay = 1.0;
 								 
-				this.mnVideoHeight = (int)this.axltmmCaptureCtrl2.VideoHeight;
-	            this.mnVideoWidth = (int)this.axltmmCaptureCtrl2.VideoWidth;
+				this.mnVideoHeight = this.axltmmCaptureCtrl2.VideoHeight;
+	            this.mnVideoWidth = this.axltmmCaptureCtrl2.VideoWidth;
 	            this.mdAspectRatio = (double)this.mnVideoHeight / (double)this.mnVideoWidth;
 
 				this.mbCameraWorking = true;
@@ -626,11 +618,11 @@ namespace RenvoLin
 		{
 			Trace.WriteLine("LiveVideoWin.cs: [SetMinMaxClientSize]  Entering method ...", "Informational");
 
-			Size WinSize    = new Size(this.Size.Width,       this.Size.Height);
-			Size ClientSize = new Size(this.ClientSize.Width, this.ClientSize.Height);
+			Size cWinSize    = new Size(this.Size.Width,       this.Size.Height);
+			Size cClientSize = new Size(this.ClientSize.Width, this.ClientSize.Height);
 
-			int nSpaceWidth     = WinSize.Width - ClientSize.Width;
-			int nSpaceHeight    = WinSize.Height - ClientSize.Height;
+			int nSpaceWidth     = cWinSize.Width - cClientSize.Width;
+			int nSpaceHeight    = cWinSize.Height - cClientSize.Height;
 
 			this.MinimumSize = new Size(this.mnVideoWidth / 2 + nSpaceWidth, (this.mnVideoHeight / 2 + nSpaceHeight + 22));
 			this.MaximumSize = new Size(this.mnVideoWidth * 2 + nSpaceWidth, (this.mnVideoHeight * 2 + nSpaceHeight + 22));
@@ -642,7 +634,7 @@ namespace RenvoLin
 
 			// Sizes the client area to the video window the control reports for its current size
 			// mode.
-			this.ClientSize = new Size((int)this.axltmmCaptureCtrl2.VideoWindowWidth, (int)this.axltmmCaptureCtrl2.VideoWindowHeight);
+			this.ClientSize = new Size(this.axltmmCaptureCtrl2.VideoWindowWidth, this.axltmmCaptureCtrl2.VideoWindowHeight);
 
 			this.Refresh();
 			return;
@@ -709,31 +701,29 @@ namespace RenvoLin
 
 			try
 			{
-				bool CheckMode = this.axltmmCaptureCtrl2.IsModeAvailable(ltmmCapture_Mode_Still);
-
-				if (CheckMode == false)
+				if (!this.axltmmCaptureCtrl2.IsModeAvailable(ltmmCapture_Mode_Still))
 				{
 					Trace.WriteLine("LiveVideoWin.cs: [CaptureFrame]  Internal Error:  Video Capture mode 'ltmmCapture_Mode_Still' not available.", "Informational");
 					return false;
 				}
 
 				this.axltmmCaptureCtrl2.StartCapture(ltmmCapture_Mode_Still);
-				int local_handleDIB;
+				int hDIB;
 				try {
-					local_handleDIB = this.axltmmCaptureCtrl2.GetStillDIB(1000);
+					hDIB = this.axltmmCaptureCtrl2.GetStillDIB(1000);
 				} finally {
 					this.axltmmCaptureCtrl2.StopCapture();
 				}
 
-				if (local_handleDIB == 0)
+				if (hDIB == 0)
 				{
 					// Treats a zero handle as an error so it takes the same catch path as a
 					// control exception.
 					throw new System.Exception();
 				}
 				
-				Trace.WriteLine("LiveVideoWin.cs: [CaptureFrame]  Live Video Window Captured;  handleDIB = " + string.Format("0x{0:x8}",local_handleDIB), "Informational");
-				handleDIB = local_handleDIB;
+				Trace.WriteLine("LiveVideoWin.cs: [CaptureFrame]  Live Video Window Captured;  handleDIB = " + string.Format("0x{0:x8}",hDIB), "Informational");
+				handleDIB = hDIB;
 			}
 
 			catch
@@ -751,9 +741,8 @@ namespace RenvoLin
 
 		public void CameraSettings()
 		{
-			// The dialog is owned by the form's parent window. The cast requires Parent to be a
-			// non-null Control.
-			this.axltmmCaptureCtrl2.ShowDialog(ltmmCapture_Dlg_VideoCaptureFilter, ((System.Windows.Forms.Control)this.Parent).Handle.ToInt32());
+			// The dialog is owned by the form's parent window, so the form must have a parent.
+			this.axltmmCaptureCtrl2.ShowDialog(ltmmCapture_Dlg_VideoCaptureFilter, this.Parent.Handle.ToInt32());
 		}
 
 		public void VideoFormat()
@@ -761,7 +750,7 @@ namespace RenvoLin
 			// Preview is switched off while the capture pin dialog is open and back on after it
 			// returns, so the preview restarts with whatever format was picked.
 			this.axltmmCaptureCtrl2.Preview=false;
-			this.axltmmCaptureCtrl2.ShowDialog(ltmmCapture_Dlg_VideoCapturePin, ((System.Windows.Forms.Control)this.Parent).Handle.ToInt32());
+			this.axltmmCaptureCtrl2.ShowDialog(ltmmCapture_Dlg_VideoCapturePin, this.Parent.Handle.ToInt32());
 			this.axltmmCaptureCtrl2.Preview=true;
 		}
 

@@ -79,10 +79,10 @@ namespace RenvoLin
 		private float				m_fMagGlassWidth = 0.0f;
 		private float				m_fMagGlassHeight = 0.0f;
 		private float				m_fMagGlassBorderSize = 0.0f;
-		private Int16				m_nMagGlassCrosshair = (short)0;
-		private Int16				m_nMagGlassZoomLevel = (Int16)0;
-		private UInt32				m_ulMagGlassclrPen = (uint)0;
-		private UInt32				m_ulMagGlassclrBack = (uint)0;
+		private Int16				m_nMagGlassCrosshair = 0;
+		private Int16				m_nMagGlassZoomLevel = 0;
+		private UInt32				m_ulMagGlassclrPen = 0;
+		private UInt32				m_ulMagGlassclrBack = 0;
 
 		/// <summary>
 		/// Culture name such as "de" or "en-US", taken from the checked radio button's Tag or from
@@ -193,8 +193,8 @@ namespace RenvoLin
 			IDApply.Enabled = false;
 		}
 
-        // Languge check was made. Enable apply flag
-        private void LANGUAGE_ENABLED()
+        // Language check was made. Enable apply flag
+        private void SetLanguageChanged()
 		{
 			// Shared by the five language radio handlers; the language page counts as changed
 			// whenever any button becomes checked.
@@ -385,7 +385,7 @@ namespace RenvoLin
 				// Index 0 is the fallback when no item matches the saved zoom. These assignments
 				// raise SelectedIndexChanged, but bInitialized is still false on a first visit, so
 				// nothing is marked changed.
-				MagGlassZoomLevelComboBox.SelectedIndex = (int) 0;
+				MagGlassZoomLevelComboBox.SelectedIndex = 0;
 
 				for (int nIndex = 0; nIndex < MagGlassZoomLevelComboBox.Items.Count; nIndex++)
 				{
@@ -404,14 +404,14 @@ namespace RenvoLin
 				Byte nGreen = RenvoLin.Properties.Settings.Default.MagGlassColorPen.G;
 				Byte nBlue = RenvoLin.Properties.Settings.Default.MagGlassColorPen.B;
 
-				m_ulMagGlassclrPen = (uint)0;
+				m_ulMagGlassclrPen = 0;
 
 				//  Back Color
 				nRed = RenvoLin.Properties.Settings.Default.MagGlassColorBack.R;
 				nGreen = RenvoLin.Properties.Settings.Default.MagGlassColorBack.G;
 				nBlue = RenvoLin.Properties.Settings.Default.MagGlassColorBack.B;
 
-				m_ulMagGlassclrBack = (uint)0x808080;
+				m_ulMagGlassclrBack = 0x808080;
 
 				//  Shape
 				m_bMagGlassEllipse = RenvoLin.Properties.Settings.Default.MagGlassShapeEllipse;
@@ -539,9 +539,8 @@ namespace RenvoLin
             // Passing false ignores the user's regional overrides. An unknown or null name throws
             // here before the culture changes, though the preference has already been set on the
             // unsaved instance.
-            CultureInfo m_CultureInfo = new CultureInfo(sLocaleName, false);
             // Only the calling thread's UI culture changes.
-            Thread.CurrentThread.CurrentUICulture = m_CultureInfo;
+            Thread.CurrentThread.CurrentUICulture = new CultureInfo(sLocaleName, false);
 
             if (!appSettings.IsSynchronized)
             {
@@ -629,8 +628,8 @@ namespace RenvoLin
 				// -1, which the handler ignores. The rebuilt list has no selection because the
 				// browsed file may lie outside the folder.
 				BackgroundsFileListBox.Items.Clear();
-				for (int lang = 0; lang < m_sBGFileList.Length; lang++)
-					BackgroundsFileListBox.Items.Add(Path.GetFileName(m_sBGFileList[lang]));
+				for (int i = 0; i < m_sBGFileList.Length; i++)
+					BackgroundsFileListBox.Items.Add(Path.GetFileName(m_sBGFileList[i]));
 			}
 		}
 
@@ -643,7 +642,7 @@ namespace RenvoLin
 
 			// List position maps directly into m_sBGFileList, which holds the full path behind the
 			// displayed file name.
-			m_sCurrentBackground = m_sBGFileList[BackgroundsFileListBox.SelectedIndex].ToString();
+			m_sCurrentBackground = m_sBGFileList[BackgroundsFileListBox.SelectedIndex];
 			BackgroundsPictureBox.ImageLocation = m_sCurrentBackground;
 
 			IDApply.Enabled = true;
@@ -665,9 +664,7 @@ namespace RenvoLin
             {
                 string sGlassSize = MagGlassGlassSizeComboBox.Items[MagGlassGlassSizeComboBox.SelectedIndex].ToString();
 
-                char cDelimiter = Convert.ToChar("x");
-
-                string[] words = sGlassSize.Split(cDelimiter);
+                string[] words = sGlassSize.Split('x');
 
                 // The first number is taken as the width and the second as the height.
                 m_fMagGlassWidth = (float)Convert.ToDouble(words[0]);
@@ -690,8 +687,7 @@ namespace RenvoLin
             {
                 int index = MagGlassZoomLevelComboBox.SelectedIndex;
                 // An item such as "150%" is trimmed to "150" and stored as 150.
-                string sZoomLev = MagGlassZoomLevelComboBox.Items[index].ToString();
-                string sZoomLevel = sZoomLev.TrimEnd(new Char[] { '%' });
+                string sZoomLevel = MagGlassZoomLevelComboBox.Items[index].ToString().TrimEnd(new Char[] { '%' });
 
                 m_nMagGlassZoomLevel = Convert.ToInt16(sZoomLevel);
 
@@ -796,7 +792,7 @@ namespace RenvoLin
             {
                 // Tag holds the culture name set in the designer, e.g. "de" for German.
                 m_sLanguageSelected = (string)this.radioButtonEnglish.Tag;
-                LANGUAGE_ENABLED();
+                SetLanguageChanged();
             }
         }
 
@@ -807,7 +803,7 @@ namespace RenvoLin
             if (this.radioButtonGerman.Checked)
             {
                 m_sLanguageSelected = (string)this.radioButtonGerman.Tag;
-                LANGUAGE_ENABLED();
+                SetLanguageChanged();
             }
         }
 
@@ -818,7 +814,7 @@ namespace RenvoLin
             if (this.radioButtonSpanish.Checked)
             {
                 m_sLanguageSelected = (string)this.radioButtonSpanish.Tag;
-                LANGUAGE_ENABLED();
+                SetLanguageChanged();
             }
         }
 
@@ -829,7 +825,7 @@ namespace RenvoLin
             if (this.radioButtonFrench.Checked)
             {
                 m_sLanguageSelected = (string)this.radioButtonFrench.Tag;
-                LANGUAGE_ENABLED();
+                SetLanguageChanged();
             }
         }
 
@@ -840,7 +836,7 @@ namespace RenvoLin
             if (this.radioButtonItalian.Checked)
             {
                 m_sLanguageSelected = (string)this.radioButtonItalian.Tag;
-                LANGUAGE_ENABLED();
+                SetLanguageChanged();
             }
         }
 

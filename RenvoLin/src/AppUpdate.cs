@@ -34,8 +34,7 @@ namespace RenvoLin
 				pProcess.StartInfo = new ProcessStartInfo(sExeFile);
 				pProcess.Start();
 				pProcess.Dispose();
-				string s = System.Windows.Forms.Application.ProductVersion;
-				string[] aVersionArray = s.Split('.');
+				string[] aVersionArray = System.Windows.Forms.Application.ProductVersion.Split('.');
 				string sVer = "Version:  " + System.Windows.Forms.Application.ProductVersion;
 				for ( int i = 0; i < aVersionArray.Length; i++) {
 					sVer += "\n\tsVersionArray[" + i +"] = " + aVersionArray[i];

@@ -75,7 +75,7 @@ namespace RenvoLin
         }
 
         // A file that is no image leaves the editor as it was.
-        public void OpenImageFile(string sFileName, int uiFileType)
+        public void OpenImageFile(string sFileName, int nFileType)
         {
             if (draneNex1.Load(sFileName, 0, 0, 1) != 0)
             {

@@ -229,10 +229,10 @@ namespace RenvoLin
         }
 		#endregion
 
-		#region IamgeEditor Toolbar event handlers
+		#region ImageEditor Toolbar event handlers
         #endregion
 
-        #region IamgeEditor Toolbar button event handlers
+        #region ImageEditor Toolbar button event handlers
 		private void imageEditorOpenToolStripButton_Click(object sender, EventArgs e) 
 		{
 			ImageEditorFileOpen();
@@ -246,7 +246,7 @@ namespace RenvoLin
 		}
 		#endregion
 
-		#region LiveVideo Toolbar button event handlers
+		#region MoviePlayer Toolbar button event handlers
 		private void moviePlayerSendToolStripButton_Click(object sender, EventArgs e) 
 		{
 			CheckBackSoonMessage();
@@ -255,7 +255,7 @@ namespace RenvoLin
 
         #region File event subroutines
 		private void NewImageDialog() {
-		    bool           blAllowed = true;
+		    bool           bAllowed = true;
 			NewImageDlg    newImageDlg;
 
 			if (IsModified()) {
@@ -264,10 +264,10 @@ namespace RenvoLin
 				if (saveResult == DialogResult.Yes) {
 					fileSaveToolStripMenuItem_Click(this, EventArgs.Empty);
 				}
-				blAllowed = saveResult != DialogResult.Cancel;
+				bAllowed = saveResult != DialogResult.Cancel;
 			}
 
-			if (blAllowed) {
+			if (bAllowed) {
 			    newImageDlg = new NewImageDlg();
 			    
 			    // Bring up the "New Image" dialog box.
@@ -303,7 +303,7 @@ namespace RenvoLin
 		}
 		
 		private DialogResult ImageEditorLEADFileOpen() {
-			int 				open_dlg_success;
+			int 				nOpenDlgResult;
 			DialogResult 		result;
 			
 			if (IsModified() || (GetFileName() != null)) {
@@ -319,28 +319,28 @@ namespace RenvoLin
 			 	}
 			}
 
-			LTRASTERDLGFILELib_D.LEADRasterDlgFile_D 	DlgFile     = new Stubs.RasterDlgFileStandIn();
+			LTRASTERDLGFILELib_D.LEADRasterDlgFile_D 	cDlgFile    = new Stubs.RasterDlgFileStandIn();
 
 		    // Set Dialog Properties and open file
-		    DlgFile.Filter            = "JPEG Image Format (*.jpg; *.jpeg)|*.jpg;*.jpeg|Tagged Image File Format (TIFF) (*.tif; *.tiff)|*.tif;*.tiff|Windows Bitmap (*.bmp)|*.bmp|All Files (*.*)|*.*";
-		    DlgFile.DialogTitle       = cResMgr.GetString("rAVMainFrmImageFileOpenDlgTitle");       // Dialog title to identify usage.
-		    DlgFile.UIFlags           = (int) (LTRASTERDLGKRNLib_D.DialogFileControlConstants.DLG_FILE_SHOW_THUMBNAILS 
+		    cDlgFile.Filter           = "JPEG Image Format (*.jpg; *.jpeg)|*.jpg;*.jpeg|Tagged Image File Format (TIFF) (*.tif; *.tiff)|*.tif;*.tiff|Windows Bitmap (*.bmp)|*.bmp|All Files (*.*)|*.*";
+		    cDlgFile.DialogTitle      = cResMgr.GetString("rAVMainFrmImageFileOpenDlgTitle");       // Dialog title to identify usage.
+		    cDlgFile.UIFlags          = (int) (LTRASTERDLGKRNLib_D.DialogFileControlConstants.DLG_FILE_SHOW_THUMBNAILS 
 		    			                                | LTRASTERDLGKRNLib_D.DialogFileControlConstants.DLG_FILE_SHOW_PREVIEW 
 		    			                                | LTRASTERDLGKRNLib_D.DialogFileControlConstants.DLG_FILE_SHOW_DIBPREVIEW 
 		    			                                | LTRASTERDLGKRNLib_D.DialogFileControlConstants.DLG_FILE_SHOW_OPEN_READONLY 
 		    			                                | LTRASTERDLGKRNLib_D.DialogFileControlConstants.DLG_FILE_SHOW_FILETYPES) ;		    
-		    open_dlg_success  = 
-		                      DlgFile.ShowOpenDlg((int) this.Handle);
-		    Trace.WriteLine("RenvoLin.cs: [ImageEditorLEADFileOpen]  DialogStatus = " + DlgFile.DialogStatus, "Informational");
+		    nOpenDlgResult  = 
+		                      cDlgFile.ShowOpenDlg((int) this.Handle);
+		    Trace.WriteLine("RenvoLin.cs: [ImageEditorLEADFileOpen]  DialogStatus = " + cDlgFile.DialogStatus, "Informational");
 
 			// Process return values
-			if (open_dlg_success == 0 && DlgFile.DialogStatus == LTRASTERDLGKRNLib_D.DialogStatusConstants.DIALOG_OK) {
-				int uiFileType;
+			if (nOpenDlgResult == 0 && cDlgFile.DialogStatus == LTRASTERDLGKRNLib_D.DialogStatusConstants.DIALOG_OK) {
+				int nFileType;
 				
-                uiFileType = 1;         // Let OpenImageFile() figure out the file type.
-				m_cImageEditorWin.OpenImageFile(DlgFile.FileName, uiFileType);
+                nFileType = 1;         // Let OpenImageFile() figure out the file type.
+				m_cImageEditorWin.OpenImageFile(cDlgFile.FileName, nFileType);
 	
-				m_sIEFileName = DlgFile.FileName;
+				m_sIEFileName = cDlgFile.FileName;
 
 				return DialogResult.OK;
 			} else {
@@ -465,9 +465,7 @@ namespace RenvoLin
 		private void OnMagnifyingGlass() {	
  			Trace.WriteLine("RenvoLin.cs: [OnMagnifyingGlass]  Entering method ...", "Informational");
  			
-			bool blHasMGlass    = m_cImageEditorWin.draneNex1.HasMagGlass;
-
-			if (! blHasMGlass) {
+			if (! m_cImageEditorWin.draneNex1.HasMagGlass) {
 				m_cImageEditorWin.StartMagGlass();
 			} else {
 				m_cImageEditorWin.StopMagGlass();
@@ -515,7 +513,7 @@ namespace RenvoLin
                 LiveVideoWin liveVideoWin = (LiveVideoWin) cLiveVideoWinArray[m_nActiveLiveVideoWin];
         	    liveVideoWin.axltmmCaptureCtrl2.StopCapture();
 
-				liveVideoWin.axltmmCaptureCtrl2.StartCapture(6);
+				liveVideoWin.axltmmCaptureCtrl2.StartCapture(LiveVideoWin.ltmmCapture_Mode_Still);
 
 			    SaveImageToFile(null);
             }
@@ -631,7 +629,7 @@ namespace RenvoLin
 				    System.Windows.Forms.Label informationLabel = new Label();
 				    informationLabel.Dock      = System.Windows.Forms.DockStyle.Top;
 				    informationLabel.Font      = new System.Drawing.Font("Tahoma", 24, System.Drawing.FontStyle.Regular);
-				    informationLabel.Name      = "label1"; // vs2005 generated
+				    informationLabel.Name      = "label1";
 				    informationLabel.Size      = new Size( 600, 400);
 				    informationLabel.Text      = "Saving your recorded movie... please wait until this box disappears.";
 				    informationWindow.Controls.Add(informationLabel);

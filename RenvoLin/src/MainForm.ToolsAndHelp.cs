@@ -50,7 +50,7 @@ namespace RenvoLin
 
 
         /// <summary>
-        /// All seven rate setters share one pattern: the guard makes a repeat call with the current
+        /// The rate setters share one pattern: the guard makes a repeat call with the current
         /// rate do nothing, and clearing every rate item before checking one keeps a single rate
         /// checked.
         /// </summary>
@@ -300,17 +300,12 @@ namespace RenvoLin
 
         private void checkForUpdatesToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            bool bRetVal;
-
-            // class AppUpdate
-            AppUpdate cCheckForUpdates = new AppUpdate();
+            AppUpdate cAppUpdate = new AppUpdate();
 
             // True means the updater was started; false means it could not be found.
-            bRetVal = cCheckForUpdates.CheckForUpdates();
-
             // Automatically close applet if there is an application update available.
             // Installer will upgrade and then user will start RenvoLin again.
-            if ( bRetVal == true )
+            if ( cAppUpdate.CheckForUpdates() )
             {
                 // The program closes so the installer can upgrade it, and the user then starts it
                 // again.
@@ -323,7 +318,7 @@ namespace RenvoLin
             
         }
         /// <summary>
-        /// Two menu items and a toolbar button all call the same LiveVideoCameraSettings helper.
+        /// Three menu items and a toolbar button all call the same LiveVideoCameraSettings helper.
         /// </summary>
         private void cameraSettingsToolStripMenuItem1_Click(object sender, EventArgs e)
         {
@@ -494,8 +489,6 @@ namespace RenvoLin
             ForwardEndButton.Enabled = false; ForwardEndButton.Visible = false;
 
             PlaybackRateLabel.Enabled = false; PlaybackRateLabel.Visible = false;
-            // The 0.25 radio button is hidden here as well, although no setter in this class
-            // checks it.
             PlaybackRate25RadioButton.Enabled = false; PlaybackRate25RadioButton.Visible = false;
             PlaybackRate33RadioButton.Enabled = false; PlaybackRate33RadioButton.Visible = false;
             PlaybackRate50RadioButton.Enabled = false; PlaybackRate50RadioButton.Visible = false;

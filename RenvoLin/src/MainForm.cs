@@ -24,8 +24,8 @@ namespace RenvoLin
         private void RenvoLin_Load(object sender, EventArgs e)
         {
             //Verify the number of camera's installed 
-            string[] msCameraNames = new string[8];
-            mnCameraDeviceCount = EnumerateCameraDevices(ref msCameraNames);
+            string[] sCameraNames = new string[8];
+            mnCameraDeviceCount = EnumerateCameraDevices(ref sCameraNames);
 
             // Default Mode (AVLiveVideo)
             EnableLiveVideoMode();
@@ -35,12 +35,12 @@ namespace RenvoLin
 
             for (int ii = 0; ii < mnCameraDeviceCount; ii++)
             {
-                Trace.WriteLine("RenvoLin.cs: [RenvoLin_Load]  Adding camera #:" + ii.ToString() + "  '" + msCameraNames[ii] + "'", "Informational");
+                Trace.WriteLine("RenvoLin.cs: [RenvoLin_Load]  Adding camera #:" + ii.ToString() + "  '" + sCameraNames[ii] + "'", "Informational");
                 Trace.Flush();
                 cameraLiveVideoMenuItem[ii] = new ToolStripMenuItem(null, null, new EventHandler(LiveVideoToolStripMenuItem_Click), "LiveVideoCamera_" + ii.ToString());
-                cameraLiveVideoMenuItem[ii].Text = "&" + (ii + 1).ToString() + ".  " + msCameraNames[ii];
+                cameraLiveVideoMenuItem[ii].Text = "&" + (ii + 1).ToString() + ".  " + sCameraNames[ii];
                 cameraLiveVideoMenuItem[ii].Tag = ii;
-                statusBarTextProvider1.SetStatusBarText(cameraLiveVideoMenuItem[ii], cResMgr.GetString("rAVMainFrmOpenLiveVideoMsg") + msCameraNames[ii]);
+                statusBarTextProvider1.SetStatusBarText(cameraLiveVideoMenuItem[ii], cResMgr.GetString("rAVMainFrmOpenLiveVideoMsg") + sCameraNames[ii]);
                 this.cameraToolStripMenuItem.DropDownItems.AddRange(new ToolStripMenuItem[] { cameraLiveVideoMenuItem[ii] });
             }
 
@@ -479,7 +479,7 @@ namespace RenvoLin
 
             return bIsWindowOpen;
 
-        }//End IsWindowOpenInActiveMode   
+        }//End IsWindowOpenInActiveTabPage   
 
 		////////////////////////////////////////////////////////////////////////////
         //
@@ -525,12 +525,12 @@ namespace RenvoLin
             Trace.WriteLine("RenvoLin.cs: [SetZoomRadioMenuItem]  Entering method", "Informational");
 
             bool bReturn = false;
-            ToolStripMenuItem oZoomMenu = sender as ToolStripMenuItem;
+            ToolStripMenuItem cZoomMenuItem = sender as ToolStripMenuItem;
 
             // Enables the corresponding menu item if not already enabled.
-            if (oZoomMenu.Checked == false)
+            if (cZoomMenuItem.Checked == false)
             {
-                oZoomMenu.Checked = true;
+                cZoomMenuItem.Checked = true;
                 bReturn = true;
             }
 
@@ -539,7 +539,7 @@ namespace RenvoLin
 
         //////////////////////////////////////////////////////////////////////
         // 
-        // DisableZoomRadioMenuItem
+        // DisableAllZoomRadioMenuItems
         // 
         //////////////////////////////////////////////////////////////////////
         private void DisableAllZoomRadioMenuItems()
@@ -549,7 +549,7 @@ namespace RenvoLin
 
         //////////////////////////////////////////////////////////////////////
         // 
-        // EnableZoomRadioMenuItem
+        // EnableAllZoomRadioMenuItems
         // 
         //////////////////////////////////////////////////////////////////////
         private void EnableAllZoomRadioMenuItems()
@@ -643,7 +643,7 @@ namespace RenvoLin
             AppOptionsDlg appOptionDialog = new AppOptionsDlg(this);
 
             appOptionDialog.OptionsTabControl.SelectedIndex = (int)eToolsOption;
-            DialogResult result = appOptionDialog.ShowDialog();
+            appOptionDialog.ShowDialog();
             appOptionDialog.Dispose();
             this.Update();
 
@@ -684,7 +684,7 @@ namespace RenvoLin
         // This routines enumerates camera devices available in the system.
         //
         ////////////////////////////////////////////////////////////////////////////
-        private int EnumerateCameraDevices(ref string[] msCameraDeviceNames)
+        private int EnumerateCameraDevices(ref string[] sCameraDeviceNames)
         {
             Trace.WriteLine("RenvoLin.cs: [EnumerateCameraDevices]  Entering method ...", "Informational");
             Trace.Flush();
@@ -712,7 +712,7 @@ namespace RenvoLin
                     {
                         sFriendlyName = "Dorberex 672";
                     }
-                    else if (axltmmCaptureCtrl1.VideoDevices.get_Item(ii).FriendlyName == "STV0676 Camera")
+                    else if (ltmmVideoDevices.get_Item(ii).FriendlyName == "STV0676 Camera")
                     {
                         sFriendlyName = "Dorberex 676";
                     }
@@ -723,7 +723,7 @@ namespace RenvoLin
 
                     Trace.WriteLine("RenvoLin.cs: [EnumerateCameraDevices]  Live Video camera #" + (ii + 1) + ": " + sFriendlyName, "Informational");
                     Trace.Flush();
-                    msCameraDeviceNames[ii] = sFriendlyName;
+                    sCameraDeviceNames[ii] = sFriendlyName;
                 }
             }
 
@@ -815,7 +815,7 @@ namespace RenvoLin
                 return (false);
             }
 
-        }//End StartMoviePlayer
+        }//End StartMoviePlayerDevice
 
 
         ////////////////////////////////////////////////////////////////////////////
